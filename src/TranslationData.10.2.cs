@@ -7,14 +7,6 @@ namespace CN_AllInOne;
 internal static partial class TranslationData
 {
     /// <summary>
-    /// Both AddPart methods write into whatever dictionary this field holds when they run, so it
-    /// must be assigned first; otherwise the first write throws NullReferenceException. Writes use
-    /// the indexer, so a key repeated in any part replaces the earlier value without error, and the
-    /// later call wins.
-    /// </summary>
-    public static Dictionary<string, string> TmpDict;
-
-    /// <summary>
     /// Fills trade, clan, settlement, hero and family labels, plus short sentence fragments.
     /// </summary>
     internal static void AddPart10()

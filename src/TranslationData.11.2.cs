@@ -7,14 +7,8 @@ namespace CN_AllInOne
     /// replaces entries and never removes any, so batches can run in any order. When two batches
     /// set the same key, the one that runs later decides its text.
     /// </summary>
-    internal static class TranslationData
+    internal static partial class TranslationData
     {
-        /// <summary>
-        /// Must be assigned a dictionary before AddPart12 runs. Otherwise the first indexer write
-        /// throws NullReferenceException.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-
         /// <summary>
         /// Loads this batch into TmpDict. It uses the indexer instead of Add, so a key already
         /// present is overwritten rather than throwing ArgumentException. Running the method twice

@@ -6,12 +6,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// Has no initializer, so it stays null until assigned. AddPart13 throws
-        /// NullReferenceException on its first write if it runs before this is set.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-
-        /// <summary>
         /// Writes through the indexer, not Add. A key that is already present is overwritten
         /// instead of throwing, so the last write for a key wins wherever that write comes from.
         /// Each key holds exactly one translation, whatever the context the English word appears

@@ -5,12 +5,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// This one shared table is filled in place. Nothing here creates it, so it has to be
-        /// assigned before AddPart25 runs.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-
-        /// <summary>
         /// This method only writes entries. It never clears the table or checks whether a key
         /// already exists, so calling it twice leaves the same contents.
         /// </summary>

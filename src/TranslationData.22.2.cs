@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 namespace CN_AllInOne {
-    internal static class TranslationData {
-        /// <summary>
-        /// Nothing here initialises this field, so it stays null until something assigns it. Each
-        /// batch writes into whatever instance it holds at the moment of the call.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
+    internal static partial class TranslationData {
         /// <summary>
         /// Loads this batch into the shared table. Every write goes through the indexer, so a key
         /// that is already present is replaced rather than rejected, whether it came from this

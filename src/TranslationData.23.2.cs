@@ -5,13 +5,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// Shared table that every AddPart method writes into. It has to be assigned before
-        /// AddPart28 runs: while it is null, the first indexer assignment below throws
-        /// NullReferenceException and none of this part's entries are added.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-
-        /// <summary>
         /// Adds one batch of English-to-Chinese entries. Every line uses the indexer, so a key that
         /// is already present is overwritten instead of rejected (Dictionary.Add would throw on a
         /// duplicate). Whichever part runs last decides the value of a shared key. Running this

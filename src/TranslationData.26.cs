@@ -6,12 +6,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// Shared lookup from exact English text to its Chinese replacement. It must be assigned a
-        /// dictionary before AddPart31 runs. The first write below reads it, and a null field
-        /// throws NullReferenceException there, before any entry is stored.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-        /// <summary>
         /// Loads one block of entries into TmpDict. Every write uses the indexer rather than Add,
         /// so a key that is already present is replaced with the value given here instead of
         /// throwing. Whichever write runs last for a key wins. Dictionary does not support

@@ -16,12 +16,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// Shared English-to-Chinese lookup table. It must be assigned before any AddPart method
-        /// runs, because these methods only write into it and never create it.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-
-        /// <summary>
         /// Adds one block of entries to TmpDict. Each write uses the indexer, so a key that already
         /// exists is overwritten instead of throwing. Whichever assignment runs last wins for that
         /// key, whether it is in this method or in another part of the class. Calling the method

@@ -1,11 +1,5 @@
 namespace CN_AllInOne {
     internal static partial class TranslationData {
-        /// <summary>
-        /// Table shared by all the part methods of this partial class. It has to be assigned before
-        /// AddPart35 runs. If it is still null, the first assignment below throws
-        /// NullReferenceException and none of this part's pairs are added.
-        /// </summary>
-        public static System.Collections.Generic.Dictionary<string, string> TmpDict;
 
         /// <summary>
         /// Adds this part's English-to-Chinese pairs to TmpDict. Every line uses the indexer, not

@@ -5,12 +5,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// Public static field, so any code can read or replace it. AddPart06 writes into whatever
-        /// instance it holds at the moment of the call.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-
-        /// <summary>
         /// Writes only fixed pairs, so calling it again rewrites the same values and leaves the
         /// table as it was.
         /// </summary>

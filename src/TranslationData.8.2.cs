@@ -5,12 +5,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// Shared target for every entry below. It must already hold a dictionary when AddPart07
-        /// runs; if it is null, the first write throws NullReferenceException.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-
-        /// <summary>
         /// Fills TmpDict with English-to-Chinese pairs. Writes use the indexer, so a key that is
         /// already present is overwritten rather than rejected, and the last value written wins.
         /// Dictionary does not allow concurrent writes, so nothing else may write to the same

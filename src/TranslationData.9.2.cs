@@ -5,12 +5,6 @@ namespace CN_AllInOne
     internal static partial class TranslationData
     {
         /// <summary>
-        /// This is the shared target dictionary for every AddPartNN method. It must reference a
-        /// dictionary before any of them runs; while it is null, the first assignment throws
-        /// NullReferenceException.
-        /// </summary>
-        public static Dictionary<string, string> TmpDict;
-        /// <summary>
         /// Adds this part's entries. Assigning through the indexer replaces an existing value
         /// instead of throwing. So a key repeated in another part keeps the value from whichever
         /// part ran last.
