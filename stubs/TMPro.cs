@@ -40,11 +40,12 @@ namespace TMPro
             set { textValue = value ?? ""; }
         }
 
+        /// <summary>Like TextMeshPro, SetText stores the text itself, not through the text setter.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetText(string sourceText) { text = sourceText; }
+        public void SetText(string sourceText) { textValue = sourceText ?? ""; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetText(string sourceText, bool syncTextInputBox) { text = sourceText; }
+        public void SetText(string sourceText, bool syncTextInputBox) { textValue = sourceText ?? ""; }
 
         public TMP_FontAsset font { get; set; }
         public float fontSize { get; set; } = 36f;

@@ -18,6 +18,7 @@ namespace CN_AllInOne.Tests
                 manager = new GameObject("BepInEx_Manager");
                 Object.DontDestroyOnLoad(manager);
                 manager.AddComponent<AllInOnePatchPlugin>();
+                manager.AddComponent<TooltipPlugin>();
                 FrameLoop.RunFrame();
             }
             return manager.GetComponent<AllInOnePatchPlugin>();
