@@ -31,9 +31,7 @@ namespace UnityEngine
         }
     }
 
-    public class YieldInstruction { }
-
-    public sealed class Coroutine : YieldInstruction
+    public sealed class Coroutine
     {
         private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         private float resumeAt = -1f;
@@ -72,7 +70,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float realtimeSinceStartup { get; internal set; }
-        public static int frameCount { get; internal set; }
     }
 
     /// <summary>The player loop of the stand-in engine; the host program calls it.</summary>
@@ -107,7 +104,6 @@ namespace UnityEngine
                 }
             }
             Behaviours.RemoveAll(mb => mb.destroyed);
-            Time.frameCount++;
         }
 
         /// <summary>Moves the real-time clock on; waits end on the next frame after their time.</summary>

@@ -172,10 +172,6 @@ namespace UnityEngine
 
         public Transform parent { get { return parentValue; } set { SetParent(value, true); } }
 
-        public int childCount { get { return children.Count; } }
-
-        public Vector3 localPosition { get { return localPositionValue; } set { localPositionValue = value; } }
-
         /// <summary>Screen position for overlay UI: the parent's position plus the local offset.</summary>
         public Vector3 position
         {
@@ -193,8 +189,6 @@ namespace UnityEngine
             if (p != null) p.children.Add(this);
             if (worldPositionStays) position = world;
         }
-
-        public Transform GetChild(int index) { return children[index]; }
 
         public bool IsChildOf(Transform p)
         {
