@@ -53,7 +53,6 @@ namespace BepInEx.Logging
 
         public void LogInfo(object data) { Write("Info", data); }
         public void LogWarning(object data) { Write("Warning", data); }
-        public void LogError(object data) { Write("Error", data); }
 
         private void Write(string level, object data)
         {
