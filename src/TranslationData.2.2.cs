@@ -501,31 +501,31 @@ namespace CN_AllInOne
             // RigScale keys name arms and hands side-first ("LeftArm", "RightHand") but legs and
             // feet side-last ("LegLeft", "FootRight"). New keys must follow the same pattern to
             // match. Across this method RigScale covers 17 parts, and so does BodyPartScale.
-            d.Add("RigScaleHead", "修改头部的尺寸");
-            d.Add("RigScaleTorso", "修改身躯的尺寸");
-            d.Add("RigScaleHip", "修改臀部的尺寸");
-            d.Add("RigScaleLeftArm", "修改左手臂的尺寸");
-            d.Add("RigScaleRightArm", "修改右手臂的尺寸");
-            d.Add("RigScaleLeftHand", "修改左手的尺寸");
-            d.Add("RigScaleRightHand", "修改右手的尺寸");
-            d.Add("RigScaleLegLeft", "修改左腿的尺寸");
-            d.Add("RigScaleLegRight", "修改右腿的尺寸");
-            d.Add("RigScaleFootLeft", "修改左脚的尺寸");
-            d.Add("RigScaleFootRight", "修改右脚的尺寸");
+            d.Add("RigScaleHead", "修改头部尺寸");
+            d.Add("RigScaleTorso", "修改身躯尺寸");
+            d.Add("RigScaleHip", "修改臀部尺寸");
+            d.Add("RigScaleLeftArm", "修改左手臂尺寸");
+            d.Add("RigScaleRightArm", "修改右手臂尺寸");
+            d.Add("RigScaleLeftHand", "修改左手尺寸");
+            d.Add("RigScaleRightHand", "修改右手尺寸");
+            d.Add("RigScaleLegLeft", "修改左腿尺寸");
+            d.Add("RigScaleLegRight", "修改右腿尺寸");
+            d.Add("RigScaleFootLeft", "修改左脚尺寸");
+            d.Add("RigScaleFootRight", "修改右脚尺寸");
             // BodyPartScale values carry the note that the change is visual only, with no
             // collision. This is what sets them apart from the RigScale values for the same parts.
-            d.Add("BodyPartScaleHead", "修改头部的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleNeck", "修改脖子的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleTorso", "修改身躯的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleHip", "修改臀部的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleLeftArm", "修改左手臂的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleRightArm", "修改右手臂的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleLeftHand", "修改左手的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleRightHand", "修改右手的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleLegLeft", "修改左腿的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleLegRight", "修改右腿的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleFootLeft", "修改左脚的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleFootRight", "修改右脚的尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleHead", "修改头部尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleNeck", "修改脖子尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleTorso", "修改身躯尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleHip", "修改臀部尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleLeftArm", "修改左手臂尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleRightArm", "修改右手臂尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleLeftHand", "修改左手尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleRightHand", "修改右手尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleLegLeft", "修改左腿尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleLegRight", "修改右腿尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleFootLeft", "修改左脚尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleFootRight", "修改右脚尺寸（仅外观，无碰撞）");
             // Several behaviour names appear twice, once bare and once with a "Set" or "Behaviour"
             // suffix, with the same value: SmartUnitRigidbodyLimiter and
             // SmartUnitRigidbodyLimiterSet, SmartMovingProp and SmartMovingPropBehaviour, and
@@ -880,18 +880,18 @@ namespace CN_AllInOne
             d.Add("AddPlaceholderCylinderHand", "在手上添加一个可修改拉模的圆柱体");
             d.Add("AddPlaceholderCylinderArm", "在手臂上添加一个可修改拉模的圆柱体");
             // The rest of the RigScale parts: 11 earlier plus these 6 gives 17.
-            d.Add("RigScaleNeck", "修改脖子的尺寸");
-            d.Add("RigScaleWaist", "修改腰部的尺寸");
-            d.Add("RigScaleLegs", "修改双腿的尺寸");
-            d.Add("RigScaleFeet", "修改双脚的尺寸");
-            d.Add("RigScaleArms", "修改双臂的尺寸");
-            d.Add("RigScaleHands", "修改双手的尺寸");
+            d.Add("RigScaleNeck", "修改脖子尺寸");
+            d.Add("RigScaleWaist", "修改腰部尺寸");
+            d.Add("RigScaleLegs", "修改双腿尺寸");
+            d.Add("RigScaleFeet", "修改双脚尺寸");
+            d.Add("RigScaleArms", "修改双臂尺寸");
+            d.Add("RigScaleHands", "修改双手尺寸");
             // The rest of the BodyPartScale parts: 12 earlier plus these 5 gives 17.
-            d.Add("BodyPartScaleWaist", "修改腰部的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleLegs", "修改双腿的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleFeet", "修改双脚的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleArms", "修改双臂的尺寸（仅外观，无碰撞）");
-            d.Add("BodyPartScaleHands", "修改双手的尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleWaist", "修改腰部尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleLegs", "修改双腿尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleFeet", "修改双脚尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleArms", "修改双臂尺寸（仅外观，无碰撞）");
+            d.Add("BodyPartScaleHands", "修改双手尺寸（仅外观，无碰撞）");
             d.Add("SmartWeaponWeightingLeft", "修改左手武器的重量");
             d.Add("SmartWeaponWeightingRight", "修改右手武器的重量");
             // The spaced "Smart Proj(ectile) Set Left" and "Smart Proj(ectile) Set Right" share

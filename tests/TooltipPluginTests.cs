@@ -81,6 +81,7 @@ namespace CN_AllInOne.Tests
             var canvas = GameScreen(out var events);
             var dupe = Label<Text>(canvas, "SmartUnitDupe", 400f, 300f);
             Label<TextMeshProUGUI>(canvas, "Attack distance", 400f, 100f);
+            var head = Label<Text>(canvas, "RigScaleHead", 400f, 200f);
             try
             {
                 // The label reads in Chinese, set so by AllInOnePatchPlugin, and still resolves.
@@ -90,6 +91,11 @@ namespace CN_AllInOne.Tests
                 Assert.True(Panel().activeSelf);
                 Assert.Equal("复制该兵种\n\n修改Prop Scale服装尺寸（X为数量，Y为在场时间/0=永久，Z为CD/0=只召唤一次）",
                     Panel().GetComponentInChildren<TextMeshProUGUI>().text);
+
+                // A body-size label reads as the tooltip's own text, so it resolves too.
+                Assert.Equal("修改头部尺寸", head.text);
+                Point(400f, 200f);
+                Assert.StartsWith("修改头部尺寸\n\n", Panel().GetComponentInChildren<TextMeshProUGUI>().text);
 
                 // A label with no explanation shows nothing.
                 Point(400f, 100f);
