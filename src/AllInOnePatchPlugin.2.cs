@@ -103,7 +103,8 @@ namespace CN_AllInOne
                         int varCount = 0;
                         // Counts the {N} placeholders in the English key; a match with fewer
                         // groups than this is skipped.
-                        foreach (Match mm in Regex.Matches(kv.Key, @"\{\d+\}")) varCount++;
+                        List<string> slots = new List<string>();
+                        foreach (Match mm in Regex.Matches(kv.Key, @"\{\d+\}")) { varCount++; slots.Add(mm.Value); }
                         // 把模板转换成 regex：先去空白、转义特殊字符，再把 {N} 改为非贪婪捕获组
                         string pat = Regex.Escape(Regex.Replace(StripRichText(kv.Key), @"\s+", ""));
                         // Escape 会把 {0} 中的 { 转义（{0} 会被变成 \{0}），需要恢复为捕获组
@@ -112,7 +113,10 @@ namespace CN_AllInOne
                         // the key here and from the input before matching, so spacing and line
                         // breaks never affect a match.
                         Regex rx = new Regex("^" + pat + "$", RegexOptions.IgnoreCase);
-                        RegexTemplates.Add(new KeyValuePair<Regex, string>(rx, kv.Value));
+                        // Each {N} of the translation is renumbered after the group of the key's
+                        // first {N}, less one, so that the fill below takes group N+1.
+                        string tplByGroup = Regex.Replace(kv.Value, @"\{\d+\}", delegate(Match pm) { return slots.Contains(pm.Value) ? "{" + slots.IndexOf(pm.Value) + "}" : pm.Value; });
+                        RegexTemplates.Add(new KeyValuePair<Regex, string>(rx, tplByGroup));
                         RegexTemplateVarCount.Add(varCount);
                     }
                     catch { /* 原文特殊 regex 字符处理失败直接跳过 */ }
@@ -259,8 +263,7 @@ namespace CN_AllInOne
                 {
                     if (m.Name != "Label" && m.Name != "Button" && m.Name != "Box" &&
                         m.Name != "Window" && m.Name != "Toggle" && m.Name != "RepeatButton" &&
-                        m.Name != "Toolbar" && m.Name != "SelectionGrid" && m.Name != "TextArea" &&
-                        m.Name != "TextField") continue;
+                        m.Name != "Toolbar" && m.Name != "SelectionGrid") continue;
                     ParameterInfo[] ps = m.GetParameters();
                     bool hasString = false, hasContent = false;
                     foreach (ParameterInfo p in ps)
@@ -543,7 +546,7 @@ namespace CN_AllInOne
             // A line made only of trailing marks such as "†" counts as a name.
             if (s.Length == 0) return true;
             // 含分隔符/句末符 = 真实句子，不当作名称
-            if (s.IndexOfAny(new char[] { '.', '!', '?', ':', ';', '。', '！', '？' }) >= 0) return false;
+            if (NumberRe.Replace(s, "0").IndexOfAny(new char[] { '.', '!', '?', ':', ';', '。', '！', '？' }) >= 0) return false;
             // 单词数控制：1 ~ 4 词视为名称行，否则视为真实句子
             string[] words = s.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             // Up to four space-separated words, with no sentence punctuation, count as a name;
@@ -588,12 +591,11 @@ namespace CN_AllInOne
                     string tpl = RegexTemplates[t].Value;
                     int varCount = RegexTemplateVarCount[t];
                     if (m.Groups.Count - 1 < varCount) continue;
-                    // 捕获组个数足够；按顺序做填充
-                    int gi = 1;
-                    // Placeholders in the Chinese template are filled in the order they appear,
-                    // not by their number. The first {N} met gets group 1 and the next gets group
-                    // 2, so "{1}…{0}" receives the groups in source order.
+                    // 捕获组个数足够；按编号做填充
+                    // Placeholders in the Chinese template are filled by their number: {N} gets
+                    // group N+1, as Awake renumbered them after the key's groups.
                     return Regex.Replace(tpl, @"\{\d+\}", delegate(Match pm) {
+                        int gi = int.Parse(pm.Value.Substring(1, pm.Value.Length - 2)) + 1;
                         string fill = "";
                         if (gi <= varCount && gi < m.Groups.Count)
                         {
@@ -606,7 +608,6 @@ namespace CN_AllInOne
                                 fill = text.Substring(s0, s1 - s0 + 1);
                             }
                         }
-                        gi++;
                         // 捕获到的是 {数字} 这类未填充占位符时，用 0 代替
                         if (fill.Length >= 3 && fill[0] == '{' && fill[fill.Length - 1] == '}')
                         {
