@@ -34,8 +34,8 @@ namespace CN_AllInOne
         private static readonly HashSet<string> ExcludedTexts = new HashSet<string>
         {
             "TRIGGERS", "MISC", "DATA", "VARIABLES", "GAMEOBJECTS", "CONTROL",
-            "UNITS", "UNIT TOOLS", "WEAPONS", "PROJECTILES", "ANIMATIONS",
-            "FUNCTIONS", "OBJECT VARIABLES", "CONVERT"
+            "UNITS", "UNITTOOLS", "WEAPONS", "PROJECTILES", "ANIMATIONS",
+            "FUNCTIONS", "OBJECTVARIABLES", "CONVERT"
         };
         private static UnityEngine.Font ImGuiCjkFont;
         private static bool ImGuiFontTried;
@@ -72,7 +72,8 @@ namespace CN_AllInOne
                     try
                     {
                         int varCount = 0;
-                        foreach (Match m in Regex.Matches(kv.Key, @"\{\d+\}")) varCount++;
+                        var slots = new List<string>();
+                        foreach (Match m in Regex.Matches(kv.Key, @"\{\d+\}")) { varCount++; slots.Add(m.Value); }
                         
                         // Whitespace is removed before escaping, and input text is squeezed the
                         // same way in TranslateRegexTemplate, so spacing differences never block a
@@ -85,7 +86,10 @@ namespace CN_AllInOne
                         // Without them the match could succeed on a prefix.
                         var rgx = new Regex("^" + pattern + "$", RegexOptions.IgnoreCase);
 
-                        RegexTemplates.Add(new KeyValuePair<Regex, string>(rgx, kv.Value));
+                        // Each "{n}" of the translation is renumbered after the group of the key's
+                        // first "{n}", less one, so that the fill takes group n + 1.
+                        var cnByGroup = Regex.Replace(kv.Value, @"\{\d+\}", s => slots.Contains(s.Value) ? "{" + slots.IndexOf(s.Value) + "}" : s.Value);
+                        RegexTemplates.Add(new KeyValuePair<Regex, string>(rgx, cnByGroup));
                         RegexTemplateVarCount.Add(varCount);
                     }
                     catch {}
@@ -262,7 +266,7 @@ namespace CN_AllInOne
                     var name = m.Name;
                     if (name != "Label" && name != "Button" && name != "Box" && name != "Window"
                         && name != "Toggle" && name != "RepeatButton" && name != "Toolbar"
-                        && name != "SelectionGrid" && name != "TextArea" && name != "TextField")
+                        && name != "SelectionGrid")
                     {
                         continue;
                     }
@@ -532,7 +536,7 @@ namespace CN_AllInOne
             if (core.Length == 0 || core.Length > 32) return false;
             core = core.TrimEnd('†', '*', '•', '·', '-', '—', '–', ' ');
             if (core.Length == 0) return true;
-            if (core.IndexOfAny(new char[] { '.', '!', '?', ':', ';', '。', '！', '？' }) >= 0) return false;
+            if (NumberRe.Replace(core, "0").IndexOfAny(new char[] { '.', '!', '?', ':', ';', '。', '！', '？' }) >= 0) return false;
             int spaces = core.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length;
             return spaces <= 4;
         }
@@ -578,12 +582,12 @@ namespace CN_AllInOne
                     // rather than filling them with empty text.
                     if (m.Groups.Count - 1 < varCount) continue;
 
-                    int gi = 1;
-                    // Placeholders are filled in the order they appear in the translation, from
-                    // groups 1, 2, and so on. A translation that reorders "{1}" before "{0}" still
-                    // gets group 1 first.
+                    // Each placeholder "{n}" in the translation is filled from group n + 1, as Awake
+                    // renumbered them after the key's groups, so a reordered translation still gets
+                    // the right values.
                     return Regex.Replace(cn, @"\{\d+\}", a =>
                     {
+                        int gi = int.Parse(a.Value.Substring(1, a.Value.Length - 2)) + 1;
                         string val = "";
                         if (gi <= varCount && gi < m.Groups.Count) {
                             var g = m.Groups[gi];
@@ -593,7 +597,6 @@ namespace CN_AllInOne
                                 val = text.Substring(from, to - from + 1);
                             }
                         }
-                        gi++;
                         // A captured value that is itself a bare placeholder such as "{3}" is
                         // shown as "0".
                         if (val.Length >= 3 && val[0] == '{' && val[val.Length - 1] == '}')
