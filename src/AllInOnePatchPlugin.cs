@@ -150,7 +150,8 @@ namespace CN_AllInOne
                     int placeholders = 0;
                     // Counts the {n} slots in the raw key; TranslateRegexTemplate later rejects a
                     // match that yields fewer capture groups than this.
-                    foreach (Match m in Regex.Matches(kv.Key, @"\{\d+\}")) placeholders++;
+                    var slots = new List<string>();
+                    foreach (Match m in Regex.Matches(kv.Key, @"\{\d+\}")) { placeholders++; slots.Add(m.Value); }
                     // Whitespace is removed before escaping because matching runs against a
                     // whitespace-free copy of the text; Regex.Escape turns "{" into "\{" and
                     // leaves "}" alone.
@@ -161,9 +162,13 @@ namespace CN_AllInOne
                     // Anchored at both ends and case-insensitive, so the whole compacted text has
                     // to match.
                     var re = new Regex("^" + rx + "$", RegexOptions.IgnoreCase);
+                    // Each {n} of the translation is renumbered after the capture group of the
+                    // key's first {n}, less one: for the key "day {1}, I still have {0}" its {1}
+                    // becomes {0} and its {0} becomes {1}, and a repeated {n} keeps one group.
+                    string cnByGroup = Regex.Replace(kv.Value, @"\{\d+\}", s => slots.Contains(s.Value) ? "{" + slots.IndexOf(s.Value) + "}" : s.Value);
                     // Both lists are appended only after the regex has been built, so a failed
                     // construction drops neither entry and the lists stay index-aligned.
-                    RegexTemplates.Add(new KeyValuePair<Regex, string>(re, kv.Value));
+                    RegexTemplates.Add(new KeyValuePair<Regex, string>(re, cnByGroup));
                     RegexTemplateVarCount.Add(placeholders);
                 }
                 catch { /* 单条模板构建失败不影响其余 */ }
@@ -357,8 +362,7 @@ namespace CN_AllInOne
                     if (m.Name != "Label" && m.Name != "Button" && m.Name != "Box"
                         && m.Name != "Window" && m.Name != "Toggle"
                         && m.Name != "RepeatButton" && m.Name != "Toolbar"
-                        && m.Name != "SelectionGrid" && m.Name != "TextArea"
-                        && m.Name != "TextField")
+                        && m.Name != "SelectionGrid")
                         continue;
                     var ps = m.GetParameters();
                     bool hasStr = false;
@@ -755,7 +759,7 @@ namespace CN_AllInOne
             // A line made only of such marks counts as name-like.
             if (s.Length == 0) return true;
             // Sentence punctuation marks the line as prose: "Press any key." is rejected.
-            if (s.IndexOfAny(new[] { '.', '!', '?', ':', ';', '。', '！', '？' }) >= 0) return false;
+            if (NumberRe.Replace(s, "0").IndexOfAny(new[] { '.', '!', '?', ':', ';', '。', '！', '？' }) >= 0) return false;
             // At most four space-separated words.
             return s.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length <= 4;
         }
@@ -801,13 +805,12 @@ namespace CN_AllInOne
                     // Rejects a match with fewer groups than the {n} slots counted in the raw key.
                     if (match.Groups.Count - 1 < varCount) continue; // 捕获组不足
 
-                    // capIdx is shared by the delegate, so the slots are filled with groups 1, 2,
-                    // … in the order they appear in the translation, whatever digit sits inside
-                    // the braces.
-                    int capIdx = 1;
+                    // Awake numbered the slots after the key's capture groups, so each slot takes
+                    // the group one above the digit inside its braces, wherever it sits.
                     return Regex.Replace(cn, @"\{\d+\}", delegate (Match mt)
                     {
                         string en = "";
+                        int capIdx = int.Parse(mt.Value.Trim('{', '}')) + 1;
                         // Slots beyond the counted groups are filled with an empty string.
                         if (capIdx <= varCount && capIdx < match.Groups.Count)
                         {
@@ -822,7 +825,6 @@ namespace CN_AllInOne
                                 en = text.Substring(a, b - a + 1);
                             }
                         }
-                        capIdx++;
                         // 变量值就是 {数字}（伤害/护甲加成的占位）→ 译为 0，避免生成“造成伤害 {0}”
                         if (en.Length >= 3 && en[0] == '{' && en[en.Length - 1] == '}')
                         {
@@ -1137,6 +1139,7 @@ namespace CN_AllInOne
                     foreach (var tmp in CollectTmpTexts())
                     {
                         if (tmp == null) continue;
+                        if (IsInsideInputField(tmp)) continue;
                         var text = tmp.text;
                         if (string.IsNullOrEmpty(text)) continue;
                         string translated = TranslateSilent(text);

@@ -15,6 +15,7 @@ namespace CN_AllInOne.Tests
     {
         static TextMeshProUGUI earlyTmp;
         static Text earlyText;
+        static TMP_InputField earlyField;
 
         /// <summary>Runs before any test, so before the plug-in loads: texts the game set on a hidden panel.</summary>
         [ModuleInitializer]
@@ -24,6 +25,10 @@ namespace CN_AllInOne.Tests
             earlyTmp.text = "Unit Creator";
             earlyText = Ui<Text>("Panel");
             earlyText.text = "Prop Position";
+            earlyField = Ui<TMP_InputField>("Input");
+            earlyField.textComponent = Ui<TextMeshProUGUI>("Text");
+            earlyField.textComponent.transform.SetParent(earlyField.transform);
+            earlyField.textComponent.text = "Unit Spawner";
             earlyTmp.gameObject.SetActive(false);
             earlyText.gameObject.SetActive(false);
         }
@@ -73,7 +78,10 @@ namespace CN_AllInOne.Tests
         [InlineData("remove  ALL", "全部移除")]                        // normalized
         [InlineData("Weapon x3", "武器 x3")]                          // count suffix
         [InlineData("Unit Name\nLoad Map", "兵种名称\n载入地图")]       // line by line
+        [InlineData("Unit Name\nMass 1.5", "兵种名称\nMass 1.5")]       // an unknown short line with a decimal stays
         [InlineData("All units get +15% HP", "所有兵种+15%血量")]      // numeric template
+        [InlineData("Won in battles, tournaments, hideouts and quests. It raises your party size (+2 per 50) and companion places (+1 per 50), lets you swear to a ruler (50) or found a kingdom (500), and sets your clan tier.",
+            "通过战斗、竞技大会、匪巢和任务获得。它提升你的队伍规模（每 50 点 +2）和同伴名额（每 50 点 +1），让你向统治者宣誓（50）或建立王国（500），并决定你的家族等级。")] // regex template, slots reordered
         [InlineData("Crow - Snake", "乌鸦 - 蛇")]                      // segments
         [InlineData("左脚踢 x2", "左脚踢 x2")]                         // already Chinese (the table has 左脚踢)
         [InlineData("...", "...")]                                     // no letters (the table has "……")
@@ -122,6 +130,7 @@ namespace CN_AllInOne.Tests
             FrameLoop.RunFrame();
             Assert.Equal("兵种编辑器", earlyTmp.text);
             Assert.Equal("服装位置", earlyText.text);
+            Assert.Equal("Unit Spawner", earlyField.textComponent.text);
         }
     }
 }
