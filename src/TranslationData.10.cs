@@ -95,7 +95,7 @@ namespace CN_AllInOne
             // title below is also stored whole, for example "1. The basics (done)". With both the
             // fragment and the joined forms present, a table keyed by whole strings has an entry
             // whichever of the two strings is looked up.
-            d["(done)"] = "（مكتمل）";
+            d["(done)"] = "(مكتمل)";
             // Each tutorial chapter gets three keys built from its title: the title itself, the
             // title plus " (done)", and a prompt. The prompt is made by dropping the "N. " number,
             // lower-casing the first letter and wrapping the rest as "Start with …." with a final
@@ -103,21 +103,21 @@ namespace CN_AllInOne
             // with the basics.". Eleven chapters at three keys each make 33 entries, plus the bare
             // "(done)" above.
             d["1. The basics"] = "1. الأساسيات";
-            d["1. The basics (done)"] = "1. الأساسيات（مكتمل）";
-            d["Start with the basics."] = "ابدأ بـ「الأساسيات」。";
+            d["1. The basics (done)"] = "1. الأساسيات (مكتمل)";
+            d["Start with the basics."] = "ابدأ بـ«الأساسيات».";
             // The number and dot belong to the key. If "Battles" were renumbered to chapter 3 in
             // the game text, "2. Battles" and "2. Battles (done)" would no longer equal any
             // displayed string. "Start with battles." contains no number, so its entry would be
             // unaffected.
             d["2. Battles"] = "2. القتال";
-            d["2. Battles (done)"] = "2. القتال（مكتمل）";
-            d["Start with battles."] = "ابدأ بـ「القتال」。";
+            d["2. Battles (done)"] = "2. القتال (مكتمل)";
+            d["Start with battles."] = "ابدأ بـ«القتال».";
             d["3. Sieges"] = "3. الحصار";
-            d["3. Sieges (done)"] = "3. الحصار（مكتمل）";
-            d["Start with sieges."] = "ابدأ بـ「الحصار」。";
+            d["3. Sieges (done)"] = "3. الحصار (مكتمل)";
+            d["Start with sieges."] = "ابدأ بـ«الحصار».";
             d["4. Joining a kingdom"] = "4. الانضمام إلى مملكة";
-            d["4. Joining a kingdom (done)"] = "4. الانضمام إلى مملكة（مكتمل）";
-            d["Start with joining a kingdom."] = "ابدأ بـ「الانضمام إلى مملكة」。";
+            d["4. Joining a kingdom (done)"] = "4. الانضمام إلى مملكة (مكتمل)";
+            d["Start with joining a kingdom."] = "ابدأ بـ«الانضمام إلى مملكة».";
             // From chapter 5 on, the English keys keep the same three-form pattern, for example
             // "5. The arena" with "Start with the arena.". The stored values switch to ASCII
             // parentheses around the done marker and to different quotation marks. The table holds
@@ -1173,7 +1173,7 @@ namespace CN_AllInOne
             d["Barnacle Bay Downs Steward"] = "مدير مرعى التلال في خليج البرنقيل";
             d["Barnacle Bay Paddock Steward"] = "مدير مرعى الخيول المسيّج في خليج البرنقيل";
             d["Barnacle Bay Flaxmead Steward"] = "مدير حقل الكتان في خليج البرنقيل";
-            d["Barnacle Bay Cottonfield Steward"] = "مدير حقول خليج البرنقيل";
+            d["Barnacle Bay Cottonfield Steward"] = "مدير حقل القطن في خليج البرنقيل";
             d["Barnacle Bay Claypits Steward"] = "مدير حفرة الطين في خليج البرنقيل";
             d["Barnacle Bay Ironworks Steward"] = "مدير مشغل الحديد في خليج البرنقيل";
             d["Barnacle Bay Silverdeep Steward"] = "مدير منجم الفضة في خليج البرنقيل";
