@@ -164,7 +164,7 @@ namespace CN_AllInOne
             // front of {0} in the key is not part of the Arabic wording.
             tmpDict["+{0} focus points to place."] = "لديك {0} نقاط تركيز لتوزيعها.";
             tmpDict["Age {0} ({1})"] = "العمر {0} ({1})";
-            tmpDict["+{0} {1} · +{2} {3} · +1 focus {4}"] = "+{0} {1} · +{2} {3} · التركيز +1";
+            tmpDict["+{0} {1} · +{2} {3} · +1 focus {4}"] = "+{0} {1} · +{2} {3} · التركيز +1 لـ{4}";
             tmpDict["+1 focus point in {0}."] = "التركيز +1 لـ{0}.";
             // The percent sign follows the placeholder directly in both texts. A value of 80 gives
             // تم ضبط الحجم على 80%.
@@ -198,7 +198,7 @@ namespace CN_AllInOne
             // bracketed version is covered only by the second.
             tmpDict["Add {0} {1} to your shopping list"] = "أضف {0} {1} إلى قائمة التسوق";
             tmpDict["Add {0} {1} to your shopping list ({2} on it now)."] = "أضف {0} {1} إلى قائمة التسوق (الموجود حاليًا {2} قطعة).";
-            tmpDict["Buy {0} {1} for {2} denars."] = "اشترِ {1} {2} مقابل {0} دينار.";
+            tmpDict["Buy {0} {1} for {2} denars."] = "اشترِ {0} {1} مقابل {2} دينار.";
             // The two purchase reports differ by the " at {3}" tail, and each is its own key. The
             // longer value gathers {2} and {3} into one bracket, so 40 denars gives (40 دينار، في
             // ...) with the place name after في.
@@ -238,7 +238,7 @@ namespace CN_AllInOne
             // The key includes curly quotation marks. The value replaces them with the guillemets
             // « » used in Arabic, so only the English marks are part of the key.
             tmpDict["“{0}? Whereabouts unknown, I believe.”"] = "«{0}؟ أظنه مفقودًا.»";
-            tmpDict["{0} 3 base XP per km marched on foot (up to 60 a day) and 8 per battle fought on foot (+1 per enemy tier downed)."] = "{0}نقاط خبرة أساسية مقابل كل كيلومتر مسيرًا على الأقدام (بحد أقصى 60 يوميًا)، و8 نقاط عن كل معركة مشاة (+1 لكل عدو مهزوم يقل مستواه بدرجة).";
+            tmpDict["{0} 3 base XP per km marched on foot (up to 60 a day) and 8 per battle fought on foot (+1 per enemy tier downed)."] = "{0}3 نقاط خبرة أساسية مقابل كل كيلومتر مسيرًا على الأقدام (بحد أقصى 60 يوميًا)، و8 نقاط عن كل معركة مشاة (+1 لكل عدو مهزوم يقل مستواه بدرجة).";
             tmpDict["{0} XP from sneaking into towns (20), prison breaks (60), underworld work (40), raids (40) and selling prisoners (2 each, up to 60)."] = "{0}تُكتسب الخبرة من: التسلل إلى المدن (20)، تحرير السجناء (60)، أعمال الأزقة الخلفية (40)، النهب (40)، وبيع الأسرى (2 لكل أسير، بحد أقصى 60).";
             // The clipped labels from O… to E… end in the single ellipsis character, not three
             // dots. Each value is a full skill name, so a short label becomes a whole word. Only
@@ -442,12 +442,12 @@ namespace CN_AllInOne
             // Keys that begin with punctuation or a possessive, such as "'s", ". " or ":", are the
             // pieces that follow a spliced name. Each value starts at the same point, so the
             // Arabic has to read on from whatever text precedes it.
-            tmpDict["'s siege camp: stay within reach and you storm the walls with them."] = "معسكر حصار (شخص ما): ابقَ بالقرب منهم لتشاركهم اقتحام الأسوار.";
+            tmpDict["'s siege camp: stay within reach and you storm the walls with them."] = "معسكر حصاره: ابقَ بالقرب منهم لتشاركهم اقتحام الأسوار.";
             // This starts after a spliced amount ("denars).") and ends before a spliced culture
             // name ("will be"). The value opens with دينار) and stops at the same point, leaving
             // room for what follows.
             tmpDict["denars). Your towns and castles will slowly take on part of it, up to a quarter, and some of their recruits will be"] = "دينار). ستتأثر بلداتك وقلاعك تدريجيًا ببعض سمات هذه الثقافة، بحد أقصى الربع، وسيكون بعض المجندين الجدد";
-            tmpDict[". Stay within reach: when they storm the walls, you fight beside them."] = "ابقَ بالقرب منهم: ستقاتل إلى جانبهم أثناء الحصار.";
+            tmpDict[". Stay within reach: when they storm the walls, you fight beside them."] = ". ابقَ بالقرب منهم: ستقاتل إلى جانبهم أثناء الحصار.";
             // A bare noun phrase with no verb, meant to sit inside a longer message.
             tmpDict["enough renown to found a kingdom of your own"] = "سمعة كافية لتأسيس مملكتك الخاصة";
             tmpDict["It's already heading back."] = "إنها في طريق العودة بالفعل.";
@@ -608,7 +608,7 @@ namespace CN_AllInOne
             tmpDict["In towns and castles the Nobles (or Keep) tab lists lords and ladies staying there. Talk with an unmarried one;"] = "تضم علامة تبويب «النبلاء» (أو «القلعة الداخلية») في البلدات والقلاع اللوردات والسيدات المقيمين فيها مؤقتًا. تحدّث إلى غير المتزوجين؛";
             // A fragment that starts after a preceding sentence. The family rules key (F) stays in
             // Latin inside the value.
-            tmpDict[". If you die, you carry on as an heir from your clan; the family rules (F) say who comes first."] = "。إذا متّ، فستواصل اللعب وريثًا من عائلتك؛ وتحدد قواعد العائلة (F) ترتيب الوراثة.";
+            tmpDict[". If you die, you carry on as an heir from your clan; the family rules (F) say who comes first."] = ". إذا متّ، فستواصل اللعب وريثًا من عائلتك؛ وتحدد قواعد العائلة (F) ترتيب الوراثة.";
             tmpDict["beat you senseless and empty your purse"] = "يُسقطونك أرضًا ويجردونك من نقودك";
             tmpDict["is yours: put a companion in charge of it to collect its takings."] = "ملكك: عيّن رفيقًا مسؤولًا لتحصيل عائداته.";
             tmpDict["Horses, dogs and goats trusted you more than they trusted anyone."] = "تثق بك الخيول والكلاب والماعز أكثر من أي شخص آخر.";
@@ -832,7 +832,7 @@ namespace CN_AllInOne
             // This ends with a colon where an error text follows, and the value keeps the colon at
             // the end.
             tmpDict["[tournament] could not take control of your hero:"] = "[البطولة] لا يمكنك التحكم ببطلِك:";
-            tmpDict[". What you do still earns your hero experience"] = "。ما زلت تكسب بطلَك خبرةً بما تفعله";
+            tmpDict[". What you do still earns your hero experience"] = ". ما زلت تكسب بطلَك خبرةً بما تفعله";
             tmpDict["Give that order once the battle has begun."] = "أصدر هذا الأمر بعد بدء المعركة.";
             tmpDict["Choose clear, level ground for the move order."] = "اختر أرضًا مفتوحة ومستوية لأمر التحرك.";
             tmpDict["Full retreat ordered. Troops that reach your edge escape; the fallen are left behind."] = "صدر أمر الانسحاب العام. سينسحب الجنود الذين يبلغون حافة قواتك؛ وسيُترك من سقطوا.";
