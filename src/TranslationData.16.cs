@@ -78,7 +78,7 @@ namespace CN_AllInOne
             m["from you"] = "منك";
             // The key opens with a colon and a space, so only a piece that starts with ": "
             // matches. The same words without the colon would miss.
-            m[": nobody was running it."] = "：لا أحد يديرها.";
+            m[": nobody was running it."] = ": لا أحد يديرها.";
             m["was beaten and is recovering there."] = "تعرّض للضرب ويتعافى هناك.";
             m["That alley is not yours."] = "ذلك الزقاق ليس ملكك.";
             // "the town" is matched as its own short key. Longer keys that contain it, such as "Go
@@ -434,7 +434,7 @@ namespace CN_AllInOne
             m["You beat me in a friendly bout."] = "فزت عليّ في نزال ودي.";
             m["I beat you in a friendly bout."] = "فزت عليك في نزال ودي.";
             m["I taught you a thing or two."] = "علّمتك بعض الحركات.";
-            m["I did you a favour."] = "أسديت إليّ معروفًا.";
+            m["I did you a favour."] = "أسديت إليك معروفًا.";
             m["Only with lords and ladies of other clans."] = "لا يمكن التعامل إلا مع نبلاء العائلات الأخرى وزوجاتهم.";
             m["will not deal with an enemy."] = "لن يتعامل مع الأعداء.";
             m["You gave"] = "أهديت";
@@ -468,7 +468,7 @@ namespace CN_AllInOne
             m["is in no state to fight."] = "ليس في حالة تسمح له بالقتال.";
             m["You are in no state to fight."] = "أنت لست في حالة تسمح لك بالقتال.";
             m["sees no sense in trading blows for sport."] = "يرى أن التباري للتسلية أمر لا معنى له.";
-            m["You have already sparred with"] = "أنت في حالة حرب مع";
+            m["You have already sparred with"] = "لقد تباريت بالفعل مع";
             m["herobonds"] = "herobonds";
             m["You lost the bout with"] = "خسرت أمام";
             m["You won the bout with"] = "فزت على";
