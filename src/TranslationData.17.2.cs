@@ -128,7 +128,7 @@ namespace CN_AllInOne
             tmp["Sell price now: {0} each (it moves as stock changes)."] = "现价卖出：每件 {0}（随存货变动）。";
             tmp["Add {0} {1} to your shopping list"] = "把 {0} {1} 加入购物单";
             tmp["Add {0} {1} to your shopping list ({2} on it now)."] = "把 {0} {1} 加入购物单（现有 {2} 件）。";
-            tmp["Buy {0} {1} for {2} denars."] = "以 {0} 第纳尔购买 {1} {2}。";
+            tmp["Buy {0} {1} for {2} denars."] = "以 {2} 第纳尔购买 {0} {1}。";
             tmp["Bought {0} {1} for {2} denars at {3}."] = "购入 {0} {1}（{2} 第纳尔，于 {3}）。";
             tmp["Bought {0} {1} for {2} denars."] = "购入 {0} {1}（{2} 第纳尔）。";
             tmp["Throw away {0} {1}. Nobody pays you for it."] = "丢弃 {0} {1}。没人会为此付你钱。";
@@ -303,7 +303,7 @@ namespace CN_AllInOne
             // This key is a sentence fragment that starts with an apostrophe. A name is joined in
             // front of it at run time. Because the pieces are translated one at a time, the name
             // stays ahead of this text in the Chinese as well.
-            tmp["'s siege camp: stay within reach and you storm the walls with them."] = "（某人）的攻城营地：保持在附近，就能和他们一起攻上城墙。";
+            tmp["'s siege camp: stay within reach and you storm the walls with them."] = "的攻城营地：保持在附近，就能和他们一起攻上城墙。";
             // This fragment begins partway through a sentence, with "denars)." and no leading
             // space. The number and the opening words come from a separate piece, so the key must
             // start exactly where that piece ends.
