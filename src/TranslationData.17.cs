@@ -212,7 +212,7 @@ namespace CN_AllInOne
             // From here the entries cover the smithy: where smithing can be done, carrying limits,
             // recipes, stamina, smelting, crafting, renaming and crafting orders.
             d["Find a friendly town's smithy."] = "ابحث عن حدّاد في بلدة صديقة.";
-            d["You need"] = "يمكنك الاستغناء عن";
+            d["You need"] = "تحتاج إلى";
             d["You can't carry any more"] = "لم يعد بإمكانك حمل المزيد";
             d["No room for it."] = "لا توجد مساحة لوضعه.";
             d["Unknown recipe."] = "وصفة غير معروفة.";
@@ -352,7 +352,7 @@ namespace CN_AllInOne
             d["Guild steward"] = "وكيل النقابة";
             d["Castellan"] = "سيد المدينة";
             // The key begins with a colon and a space, so it follows a name directly.
-            d[": relation"] = "： العلاقة";
+            d[": relation"] = ": العلاقة";
             d["now handles recruitment at"] = "مسؤول حاليًا عن تجنيد ……";
             // Recruitment refusals: no recruiter, the player away from the party, not in a
             // settlement, a hostile settlement, an empty slot, bad content or a full party.
@@ -491,7 +491,7 @@ namespace CN_AllInOne
             d["now governs"] = "حاكم حالي لـ……";
             // The key begins with a period and ends with an open parenthesis; "denars/day)." on
             // the next line closes it, with the daily pay between them.
-            d[". Pay and duties start next dawn ("] = "。يبدأ الراتب والمهام عند الفجر التالي (";
+            d[". Pay and duties start next dawn ("] = ". يبدأ الراتب والمهام عند الفجر التالي (";
             d["denars/day)."] = "دينار/يوم).";
             d["stays on as governor. Duties start next dawn."] = "يواصل منصب الحاكم. تبدأ المهام عند الفجر التالي.";
             d["Meet the governor where they govern."] = "قابلهم في المكان الذي يتولون فيه الحكم.";
@@ -618,7 +618,7 @@ namespace CN_AllInOne
             d["Diplomacy is unavailable."] = "الدبلوماسية غير متاحة.";
             d["Your ruler decides war and peace."] = "حاكمك هو من يقرر الحرب والسلام.";
             d["This kingdom has no living ruler."] = "ليس لهذه المملكة حاكم على قيد الحياة.";
-            d["You can't negotiate against your own kingdom."] = "لا يمكنك التفاوض مع هذه المملكة.";
+            d["You can't negotiate against your own kingdom."] = "لا يمكنك التفاوض ضد مملكتك.";
             // War and peace checks: fighting still under way, already at war, an alliance to end
             // first, a truce still running, or already at peace.
             d["Wait for the fighting involving these factions to finish."] = "انتظر حتى تنتهي الحرب بين هذه القوى.";
@@ -678,7 +678,7 @@ namespace CN_AllInOne
             d["That ransom amount is too large."] = "مبلغ الفدية مرتفع جدًا.";
             d["There's no ransom broker here."] = "لا يوجد وسيط فدية هنا.";
             d["The town can't afford that. Offer fewer."] = "لا تستطيع هذه المدينة دفع هذا السعر. اطلب أقل.";
-            d["Your treasury can't take that much."] = "لا يملك خزائنك ما يكفي من المال.";
+            d["Your treasury can't take that much."] = "لا تتسع خزائنك لهذا المبلغ الكبير.";
         }
     }
 }
