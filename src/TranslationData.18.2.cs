@@ -430,9 +430,9 @@ namespace CN_AllInOne
             d["Healthy prisoners ready to join you. You need a free place and enough morale."] = "健康的俘虏，准备加入你。你需要空位和足够的士气。";
             d[". Starting costs 10 relation here. You still eat while you raid, and can be caught. Loot is limited by what the village has and what you can carry; pull out and you lose the progress."] =
                 "。在此开始会消耗 10 点关系。洗劫期间你仍需进食，且可能被抓。战利品受村庄所有物和你的携带能力限制；撤出则进度尽失。";
-            // Ends on "within the last", where a day count follows. The value's …… marks where
-            // that count belongs in the English order.
-            d["local relation unless your warband raided this village within the last"] = "当地关系，除非你的部众在最近……洗劫过这个村庄";
+            // Ends on "within the last", where a day count follows. The value ends on 不足 so
+            // that count reads straight after it.
+            d["local relation unless your warband raided this village within the last"] = "当地关系，除非你的部众上次洗劫这个村庄距今不足";
 
             d["Influence pays for council proposals, weighted ballots, calling and keeping kingdom warbands, and army rallies. Full council members earn 1 a day plus a share of battle wins, up to"] =
                 "影响力用于支付议会提案、加权投票、召集和维持王国部众，以及军队重整。正式议会成员每天获得 1 点，外加战斗胜利分成，上限为";
@@ -739,7 +739,7 @@ namespace CN_AllInOne
             d["You're not free to talk."] = "你现在不方便交谈。";
             // Leading and trailing spaces mark where a name comes before and a day number after.
             // The value keeps both spaces.
-            d[" won't hear it again until day "] = " 直到第 ";
+            d[" won't hear it again until day "] = " 不会再听这番话，直到第 ";
             d["They have heard enough from you."] = "他们已经听够了你说的话。";
             d["Only the head of a house can bring it into your realm."] = "只有家族之主才能带它进入你的王国。";
             d["There is nobody to court."] = "没有可求婚的对象。";
