@@ -242,7 +242,7 @@ namespace CN_AllInOne
             dict["cannot be reached."] = "يتعذر الوصول.";
             dict["is hostile and won't let you in."] = "موقفهم عدائي، ولن يسمحوا لك بالدخول.";
             dict["You don't know where that party is."] = "لا تعرف مكان تلك الفرقة.";
-            dict["You are not at war with"] = "لم تلتقِ بـ";
+            dict["You are not at war with"] = "لست في حرب مع";
             dict["is inside a settlement."] = "موجود داخل المستوطنة.";
             dict["Cannot reach that party."] = "يتعذر الوصول إلى تلك الفرقة.";
             dict["That party is gone."] = "لم تعد تلك الفرقة موجودة.";
@@ -266,7 +266,7 @@ namespace CN_AllInOne
             // The key ends on the article, so the required item's name follows outside the key and
             // is looked up, if at all, as its own entry.
             dict["This upgrade requires a"] = "يتطلب هذا الترقية";
-            dict["You can only garrison your own settlements."] = "لا يمكنك حشد الجنود إلا من أراضيك.";
+            dict["You can only garrison your own settlements."] = "لا يمكنك وضع الجنود في حامية إلا في مستوطناتك.";
             dict["No healthy troops of that type."] = "لا يوجد جنود أصحاء من هذا النوع.";
             dict["You have none of those."] = "ليس لديك ما يكفي منهم.";
             dict["Choose how many to release."] = "اختر العدد الذي تريد تسريحه.";
@@ -290,7 +290,7 @@ namespace CN_AllInOne
             // The key starts with a full stop and a space, so it has to be looked up with that
             // punctuation. The reason text that comes before it in the message is not part of this
             // key.
-            dict[". Back to the encounter."] = "。العودة إلى المواجهة.";
+            dict[". Back to the encounter."] = ". العودة إلى المواجهة.";
             dict["The siege fortress map is unavailable or unsupported. Restore the mod's battle-map content before assaulting."] = "خريطة حصار القلعة غير متاحة أو غير مدعومة. يُرجى استعادة محتوى خرائط المعارك الخاص بالمود قبل الهجوم.";
             dict["The open-field battlefield is unavailable or unsupported. Restore the mod's battle-map content."] = "ساحة المعركة الميدانية غير متاحة أو غير مدعومة. يُرجى استعادة محتوى خرائط المعارك الخاص بالمود.";
             // A self-mapping key with a trailing pipe. A match returns the same text.
@@ -336,7 +336,7 @@ namespace CN_AllInOne
             // The key begins with a hyphen, so a day count written as "30-day truce." splits into
             // the number outside the key and "-day truce." inside it.
             dict["-day truce."] = "لمدة أيام.";
-            dict["'s council declared war on"] = "أرسل مجلس المملكة إلى";
+            dict["'s council declared war on"] = "أعلن مجلس المملكة الحرب على";
             // The council reason lines from here on are complete sentences, each keyed with its
             // own final full stop and, where present, its leading "For:" or "Against" wording.
             dict["For: it proposed it."] = "موافقة: هو من قدّم المقترح.";
@@ -536,7 +536,7 @@ namespace CN_AllInOne
             dict["provisions."] = "المؤن.";
             dict["food goods in cargo ("] = "الأطعمة ضمن البضائع (";
             dict["no food goods in cargo"] = "لا توجد أطعمة ضمن البضائع";
-            dict[". Provisions are eaten first, then the cheapest food goods"] = "。تناول المؤن أولًا، ثم أرخص الأطعمة";
+            dict[". Provisions are eaten first, then the cheapest food goods"] = ". تناول المؤن أولًا، ثم أرخص الأطعمة";
             dict["Ruled by a lord of another culture"] = "يحكمه لورد من ثقافة مختلفة";
             // "Debasement of the Currency" and the same phrase followed by "in" are separate keys
             // with separate values. The longer one covers text where a realm name follows.
@@ -554,7 +554,7 @@ namespace CN_AllInOne
             dict["is not in force."] = "لم تدخل حيز التنفيذ بعد.";
             dict["is already in force."] = "دخلت حيز التنفيذ بالفعل.";
             dict["cannot stand beside"] = "لا يمكن أن تتعايش مع……";
-            dict[". Repeal it first."] = "。ألغِها أولًا.";
+            dict[". Repeal it first."] = ". ألغِها أولًا.";
             dict["Repeal of"] = "إلغاء ……";
             dict["influence is spent."] = "استُنفد النفوذ.";
             dict["is repealed."] = "أُلغيت.";
@@ -642,7 +642,7 @@ namespace CN_AllInOne
             dict["recognised"] = "يقرّ بـ";
             // The day count comes before this key and is not part of it. In "12 days of rebellion;
             // they are at peace." only the text from "days" onward is looked up.
-            dict["days of rebellion; they are at peace."] = "تمرد السماء؛ وهم الآن في سلام.";
+            dict["days of rebellion; they are at peace."] = "يومًا من التمرد؛ وهم الآن في سلام.";
             dict["the rebellion was crushed"] = "قُمِع التمرد";
             dict["in exile"] = "في المنفى";
             dict["The rebellion of"] = "تمرد...";
