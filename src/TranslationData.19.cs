@@ -699,7 +699,7 @@ namespace CN_AllInOne
             t["Already at its highest level."] = "تم بلوغ المستوى الأقصى.";
             t["Construction:"] = "قيد الإنشاء:";
             t["Construction started:"] = "بدء العمل في المشروع:";
-            t[". Materials and"] = "。المواد و";
+            t[". Materials and"] = ". المواد و";
             t["started; ready in"] = "بدأ العمل؛ لا يزال مطلوباً";
             // Cancellation messages. "; the materials and money spent were lost." opens with a
             // semicolon and a space.
