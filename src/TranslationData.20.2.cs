@@ -63,7 +63,7 @@ namespace CN_AllInOne
             d["There's nowhere to break into."] = "没有可以冲入的地方。";
             d["isn't besieged by your enemies."] = "并未被你的敌人围攻。";
             d["Your army decides where it goes:"] = "你的军队自行决定去向：";
-            d["You charge the besiegers' lines."] = "你冲向…周围的防线";
+            d["You charge the besiegers' lines."] = "你冲向围城方的防线。";
             d["You slipped into"] = "你悄悄溜进了";
             d["siege-defender"] = "守城方";
             d["joined a fight at a siege"] = "参加了一场围城战";
@@ -556,7 +556,7 @@ namespace CN_AllInOne
             d["That ransom amount is too large."] = "该赎金数额过高。";
             d["There's no ransom broker here."] = "这里没有赎金中间人。";
             d["The town can't afford that. Offer fewer."] = "该城镇出不起这个价。少要一些。";
-            d["Your treasury can't take that much."] = "你的金库拿不出那么多。";
+            d["Your treasury can't take that much."] = "你的金库装不下那么多。";
         }
     }
 }
