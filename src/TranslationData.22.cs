@@ -467,31 +467,31 @@ namespace CN_AllInOne
             // Ends with the Arabic word for dungeon for the same reason as "They go to". The
             // possessive piece that follows a name then adds only the full stop.
             d["and taken to"] = "واقتيد إلى زنزانة";
-            d["You handed"] = ".";
-            d["is handed over."] = "لقد سلّمتَ";
-            d["'s realm is at peace; they don't want a prisoner now."] = "سُلّم.";
-            d["Capture a lord or lady of"] = "مملكة… في سلام؛ لا يريدون أسرى في الوقت الحالي.";
-            d["Hand them to"] = "أسر قائد أو سيدة من…";
-            d["in a town or castle of their realm (they are"] = "سلّمهم إلى";
-            d["wants an enemy lord or lady brought to them as a prisoner."] = "في بلدة أو قلعة تابعة لمملكتهم (إنهم";
+            d["You handed"] = "لقد سلّمتَ";
+            d["is handed over."] = "سُلّم.";
+            d["'s realm is at peace; they don't want a prisoner now."] = "مملكة… في سلام؛ لا يريدون أسرى في الوقت الحالي.";
+            d["Capture a lord or lady of"] = "أسر قائد أو سيدة من…";
+            d["Hand them to"] = "سلّمهم إلى";
+            d["in a town or castle of their realm (they are"] = "في بلدة أو قلعة تابعة لمملكتهم (إنهم";
+            d["wants an enemy lord or lady brought to them as a prisoner."] = "يرغب في أن يحضر إليه أحدٌ قائدًا أو سيدة من العدو أسيرًا.";
             // Entries for the lord.recruits errand: the lord wants trained troops of tier 2 or
             // better added to his retinue, paid on hand-over.
             d["lord.recruits"] = "lord.recruits";
-            d["'s retinue"] = "يرغب في أن يحضر إليه أحدٌ قائدًا أو سيدة من العدو أسيرًا.";
-            d["My retinue is thin, and good men are hard to find. I need"] = "من الحرس الخاص";
-            d["of them: trained, not farmers with pitchforks."] = "ينقصني أفراد في حرسِي الخاص، ومن الصعب العثور على أفراد أكفاء. أحتاج إلى";
-            d["Bring them to me and I will pay what they are worth, and a little more."] = ": مدرّبين جيدًا، لا فلاحين مسلّحين بمذراة.";
-            d["I'll find you"] = "أحضرهم إليّ، وسأدفع لك ما يساوون، بل وأكثر قليلًا.";
-            d["good men."] = "سأجد لك";
-            d["Have you found my men?"] = "أفرادًا أكفاء.";
-            d["troops (tier 2 or better)."] = "هل عثرتَ على رجالي؟";
-            d["'s party is not here to take them."] = "جنود (المستوى 2 أو أعلى).";
-            d["You have"] = "لا توجد فرقة… هنا لتسلّمهم.";
-            d["are needed."] = "لديك";
-            d["You can't hand them over here."] = "أفراد أقل من المطلوب.";
-            d["You brought"] = "لا يمكنك تسليمهم هنا.";
-            d["troops for"] = "أحضرتَ";
-            d["'s retinue."] = "جنديًا، إلى الحرس الخاص لـ";
+            d["'s retinue"] = "من الحرس الخاص";
+            d["My retinue is thin, and good men are hard to find. I need"] = "ينقصني أفراد في حرسِي الخاص، ومن الصعب العثور على أفراد أكفاء. أحتاج إلى";
+            d["of them: trained, not farmers with pitchforks."] = ": مدرّبين جيدًا، لا فلاحين مسلّحين بمذراة.";
+            d["Bring them to me and I will pay what they are worth, and a little more."] = "أحضرهم إليّ، وسأدفع لك ما يساوون، بل وأكثر قليلًا.";
+            d["I'll find you"] = "سأجد لك";
+            d["good men."] = "أفرادًا أكفاء.";
+            d["Have you found my men?"] = "هل عثرتَ على رجالي؟";
+            d["troops (tier 2 or better)."] = "جنود (المستوى 2 أو أعلى).";
+            d["'s party is not here to take them."] = "لا توجد فرقة… هنا لتسلّمهم.";
+            d["You have"] = "لديك";
+            d["are needed."] = "أفراد أقل من المطلوب.";
+            d["You can't hand them over here."] = "لا يمكنك تسليمهم هنا.";
+            d["You brought"] = "أحضرتَ";
+            d["troops for"] = "جنديًا، إلى الحرس الخاص لـ";
+            d["'s retinue."] = ".";
             d["Handed over."] = "تم التسليم.";
             d["troops of tier 2 or better ("] = "جندي من المستوى 2 أو أعلى (";
             d["with you)"] = "برفقتك)";
