@@ -61,9 +61,9 @@ namespace CN_AllInOne
             // The key keeps the opening parenthesis, so the words that fill the parentheses are
             // not part of it. The next key, on Diplomacy and clan relation, is a separate sentence
             // of that kind and is stored on its own.
-            t["Hungry villagers grow nothing. Ease the levy and they will repay you. ("] = "لا يستطيع القرويون الجائعون زراعة شيء. خفّف الضرائب، وسيردّون لك الجميل.（";
+            t["Hungry villagers grow nothing. Ease the levy and they will repay you. ("] = "لا يستطيع القرويون الجائعون زراعة شيء. خفّف الضرائب، وسيردّون لك الجميل. (";
             t["Diplomacy and your clans' relation decide it."] = "يتحدد ذلك وفقًا للدبلوماسية وعلاقتك بعائلتك.";
-            t["Let me make up the difference myself. ("] = "دعني أسدّ العجز بنفسي.（";
+            t["Let me make up the difference myself. ("] = "دعني أسدّ العجز بنفسي. (";
             // Long and short forms of the same event sit side by side: a lowercase fragment such
             // as "you paid the levy" and a full sentence such as "You paid the levy." differ in
             // case and final stop, so they are two distinct keys with two values.
@@ -91,7 +91,7 @@ namespace CN_AllInOne
             // is not part of the key and one entry covers every amount.
             t["denars from the guild."] = "دينار، تدفعها النقابة.";
             t["The thieves are already gone."] = "لقد فرّ اللص منذ زمن.";
-            t["Here it is. ("] = "تفضّل.（";
+            t["Here it is. ("] = "تفضّل. (";
             t["The steward is grateful."] = "المشرف ممتنّ جدًا.";
             t["The guild cannot pay more."] = "لا تستطيع النقابة دفع المزيد.";
             // This key ends on "The guild of" and the next key begins with apostrophe-s book. The
@@ -474,7 +474,7 @@ namespace CN_AllInOne
             t["joined your party."] = "انضم إلى فرقتك.";
             t["The bandits are beaten: go back to"] = "هُزم قطاع الطرق: عُد إلى";
             t["Somebody else dealt with the bandits first."] = "تولّى شخص آخر أمر قطاع الطرق قبلك.";
-            t["Have you brought the"] = "لا يمكنك تسليمهم هنا.";
+            t["Have you brought the"] = "هل أحضرت";
             t["You did it! As we promised."] = "لقد نجحت! كما وعدناك.";
             t["Welcome them to your party."] = "رحّب بهم في فرقتك.";
             t["Bring them to"] = "اصطحبهم إلى";
@@ -579,7 +579,7 @@ namespace CN_AllInOne
             t["The landlord is looking at you."] = "صاحب الحانة يراقبك.";
             // Town events follow. This cost key, like the other choice lines, stops at the opening
             // parenthesis, so the amount shown after it is outside the key.
-            t["Stop it and pay the damages. ("] = "أوقفهم وعوّض عن الأضرار。(";
+            t["Stop it and pay the damages. ("] = "أوقفهم وعوّض عن الأضرار. (";
             t["The town thinks better of you."] = "أصبح أهل البلدة ينظرون إليك باحترام أكبر.";
             t["Roll up your sleeves and join in."] = "شمّر عن ساعديك وانضم إلى الشجار.";
             t["Slip out quietly."] = "انسحب خلسة.";
