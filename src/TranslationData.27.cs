@@ -468,7 +468,7 @@ namespace CN_AllInOne
             // The key starts with the percent sign because the number comes first. Example: 20 "%
             // slower) and bring them to" a town. The closing bracket here matches the open bracket
             // in "Travel with the wagons (".
-            d["% slower) and bring them to"] = "% 速度下降，并把它们送到";
+            d["% slower) and bring them to"] = "% 速度下降），并把它们送到";
             d[". Raiders may come for them on the way."] = "。路上可能会有劫匪来抢。";
             d["The wagons are with you. Take them to"] = "货车已交给你。把它们送到";
             d["is now an enemy's; the merchants call the wagons back."] = "如今已落入敌手；商人们召回了货车。";
