@@ -1236,116 +1236,116 @@ namespace CN_AllInOne
             d["Gladius · Attack speed ×1.10"] = "غليدياس روماني · سرعة الهجوم ×1.10";
             // {0} names the fighter wearing the item. The parentheses come from the key's own
             // text.
-            d["Gladius · Attack speed ×1.10 (on {0})"] = "غليدياس روماني · سرعة الهجوم ×1.10（مجهز لدى {0}）";
+            d["Gladius · Attack speed ×1.10 (on {0})"] = "غليدياس روماني · سرعة الهجوم ×1.10 (مجهز لدى {0})";
             // The category sits after two spaces. For Gladius the category word is "Short sword".
             d["Gladius  Short sword\nAttack speed ×1.10"] = "غليدياس روماني  سيف قصير\nسرعة الهجوم ×1.10";
             // ×1.05 is literal text. Changing a stat needs a new key, because the number is inside
             // the string.
             d["Short sword\nDamage ×1.05, Attack speed ×1.05"] = "سيف قصير\nالضرر ×1.05، سرعة الهجوم ×1.05";
             d["Short sword · Damage ×1.05, Attack speed ×1.05"] = "سيف قصير · الضرر ×1.05، سرعة الهجوم ×1.05";
-            d["Short sword · Damage ×1.05, Attack speed ×1.05 (on {0})"] = "سيف قصير · الضرر ×1.05، سرعة الهجوم ×1.05（مجهز لدى {0}）";
+            d["Short sword · Damage ×1.05, Attack speed ×1.05 (on {0})"] = "سيف قصير · الضرر ×1.05، سرعة الهجوم ×1.05 (مجهز لدى {0})";
             d["Short sword  Short sword\nDamage ×1.05, Attack speed ×1.05"] = "سيف قصير  سيف قصير\nالضرر ×1.05، سرعة الهجوم ×1.05";
             // The long sword trades attack speed for damage: ×1.20 damage, ×0.95 speed.
             d["Long sword\nDamage ×1.20, Attack speed ×0.95"] = "سيف طويل\nالضرر ×1.20، سرعة الهجوم ×0.95";
             d["Long sword · Damage ×1.20, Attack speed ×0.95"] = "سيف طويل · الضرر ×1.20، سرعة الهجوم ×0.95";
-            d["Long sword · Damage ×1.20, Attack speed ×0.95 (on {0})"] = "سيف طويل · الضرر ×1.20، سرعة الهجوم ×0.95（مجهز لدى {0}）";
+            d["Long sword · Damage ×1.20, Attack speed ×0.95 (on {0})"] = "سيف طويل · الضرر ×1.20، سرعة الهجوم ×0.95 (مجهز لدى {0})";
             d["Long sword  Long sword\nDamage ×1.20, Attack speed ×0.95"] = "سيف طويل  سيف طويل\nالضرر ×1.20، سرعة الهجوم ×0.95";
             // The barbarian sword's category is "Long sword".
             d["Barbarian sword\nDamage ×1.30, Attack speed ×0.90"] = "سيف طويل بربري\nالضرر ×1.30، سرعة الهجوم ×0.90";
             d["Barbarian sword · Damage ×1.30, Attack speed ×0.90"] = "سيف طويل بربري · الضرر ×1.30، سرعة الهجوم ×0.90";
-            d["Barbarian sword · Damage ×1.30, Attack speed ×0.90 (on {0})"] = "سيف طويل بربري · الضرر ×1.30، سرعة الهجوم ×0.90（مجهز لدى {0}）";
+            d["Barbarian sword · Damage ×1.30, Attack speed ×0.90 (on {0})"] = "سيف طويل بربري · الضرر ×1.30، سرعة الهجوم ×0.90 (مجهز لدى {0})";
             d["Barbarian sword  Long sword\nDamage ×1.30, Attack speed ×0.90"] = "سيف طويل بربري  سيف طويل\nالضرر ×1.30، سرعة الهجوم ×0.90";
             // The spear lists damage only, with no attack-speed term.
             d["Infantry spear\nDamage ×1.10"] = "رمح المشاة\nالضرر ×1.10";
             d["Infantry spear · Damage ×1.10"] = "رمح المشاة · الضرر ×1.10";
-            d["Infantry spear · Damage ×1.10 (on {0})"] = "رمح المشاة · الضرر ×1.10（مجهز لدى {0}）";
+            d["Infantry spear · Damage ×1.10 (on {0})"] = "رمح المشاة · الضرر ×1.10 (مجهز لدى {0})";
             d["Infantry spear  Spear\nDamage ×1.10"] = "رمح المشاة  رمح\nالضرر ×1.10";
             // Trident uses "Trident" as its own category.
             d["Trident\nDamage ×1.15"] = "مذراة\nالضرر ×1.15";
             d["Trident · Damage ×1.15"] = "مذراة · الضرر ×1.15";
-            d["Trident · Damage ×1.15 (on {0})"] = "مذراة · الضرر ×1.15（مجهز لدى {0}）";
+            d["Trident · Damage ×1.15 (on {0})"] = "مذراة · الضرر ×1.15 (مجهز لدى {0})";
             d["Trident  Trident\nDamage ×1.15"] = "مذراة  مذراة\nالضرر ×1.15";
             // Axes list damage and attack-speed multipliers.
             d["Stone axe\nDamage ×1.15, Attack speed ×0.90"] = "فأس حجرية\nالضرر ×1.15، سرعة الهجوم ×0.90";
             d["Stone axe · Damage ×1.15, Attack speed ×0.90"] = "فأس حجرية · الضرر ×1.15، سرعة الهجوم ×0.90";
-            d["Stone axe · Damage ×1.15, Attack speed ×0.90 (on {0})"] = "فأس حجرية · الضرر ×1.15، سرعة الهجوم ×0.90（مجهز لدى {0}）";
+            d["Stone axe · Damage ×1.15, Attack speed ×0.90 (on {0})"] = "فأس حجرية · الضرر ×1.15، سرعة الهجوم ×0.90 (مجهز لدى {0})";
             d["Stone axe  Axe\nDamage ×1.15, Attack speed ×0.90"] = "فأس حجرية  فأس\nالضرر ×1.15، سرعة الهجوم ×0.90";
             // The battle axe is the heaviest listed: ×1.30 damage, ×0.85 speed.
             d["Battle axe\nDamage ×1.30, Attack speed ×0.85"] = "فأس حرب\nالضرر ×1.30، سرعة الهجوم ×0.85";
             d["Battle axe · Damage ×1.30, Attack speed ×0.85"] = "فأس حرب · الضرر ×1.30، سرعة الهجوم ×0.85";
-            d["Battle axe · Damage ×1.30, Attack speed ×0.85 (on {0})"] = "فأس حرب · الضرر ×1.30، سرعة الهجوم ×0.85（مجهز لدى {0}）";
+            d["Battle axe · Damage ×1.30, Attack speed ×0.85 (on {0})"] = "فأس حرب · الضرر ×1.30، سرعة الهجوم ×0.85 (مجهز لدى {0})";
             d["Battle axe  Axe\nDamage ×1.30, Attack speed ×0.85"] = "فأس حرب  فأس\nالضرر ×1.30، سرعة الهجوم ×0.85";
             // The mace's category is "Mace", the same word as its name.
             d["Mace\nDamage ×1.10, Attack speed ×0.95"] = "هراوة شوكية\nالضرر ×1.10، سرعة الهجوم ×0.95";
             d["Mace · Damage ×1.10, Attack speed ×0.95"] = "هراوة شوكية · الضرر ×1.10، سرعة الهجوم ×0.95";
-            d["Mace · Damage ×1.10, Attack speed ×0.95 (on {0})"] = "هراوة شوكية · الضرر ×1.10، سرعة الهجوم ×0.95（مجهز لدى {0}）";
+            d["Mace · Damage ×1.10, Attack speed ×0.95 (on {0})"] = "هراوة شوكية · الضرر ×1.10، سرعة الهجوم ×0.95 (مجهز لدى {0})";
             d["Mace  Mace\nDamage ×1.10, Attack speed ×0.95"] = "هراوة شوكية  هراوة شوكية\nالضرر ×1.10، سرعة الهجوم ×0.95";
             // The flanged mace's category is "Mace".
             d["Flanged mace\nDamage ×1.20, Attack speed ×0.95"] = "مطرقة ذات نتوءات\nالضرر ×1.20، سرعة الهجوم ×0.95";
             d["Flanged mace · Damage ×1.20, Attack speed ×0.95"] = "مطرقة ذات نتوءات · الضرر ×1.20، سرعة الهجوم ×0.95";
-            d["Flanged mace · Damage ×1.20, Attack speed ×0.95 (on {0})"] = "مطرقة ذات نتوءات · الضرر ×1.20، سرعة الهجوم ×0.95（مجهز لدى {0}）";
+            d["Flanged mace · Damage ×1.20, Attack speed ×0.95 (on {0})"] = "مطرقة ذات نتوءات · الضرر ×1.20، سرعة الهجوم ×0.95 (مجهز لدى {0})";
             d["Flanged mace  Mace\nDamage ×1.20, Attack speed ×0.95"] = "مطرقة ذات نتوءات  هراوة شوكية\nالضرر ×1.20، سرعة الهجوم ×0.95";
             // Shields show a flat "+8"-style defense rather than multipliers.
             d["Small shield\nDefense +8"] = "درع صغير\nالدفاع +8";
             d["Small shield · Defense +8"] = "درع صغير · الدفاع +8";
-            d["Small shield · Defense +8 (on {0})"] = "درع صغير · الدفاع +8（مجهز لدى {0}）";
+            d["Small shield · Defense +8 (on {0})"] = "درع صغير · الدفاع +8 (مجهز لدى {0})";
             d["Small shield  Shield\nDefense +8"] = "درع صغير  درع\nالدفاع +8";
             // Scutum adds a speed penalty: "Speed ×0.97".
             d["Scutum\nDefense +14, Speed ×0.97"] = "درع مستطيل\nالدفاع +14، سرعة الحركة ×0.97";
             d["Scutum · Defense +14, Speed ×0.97"] = "درع مستطيل · الدفاع +14، سرعة الحركة ×0.97";
-            d["Scutum · Defense +14, Speed ×0.97 (on {0})"] = "درع مستطيل · الدفاع +14، سرعة الحركة ×0.97（مجهز لدى {0}）";
+            d["Scutum · Defense +14, Speed ×0.97 (on {0})"] = "درع مستطيل · الدفاع +14، سرعة الحركة ×0.97 (مجهز لدى {0})";
             d["Scutum  Shield\nDefense +14, Speed ×0.97"] = "درع مستطيل  درع\nالدفاع +14، سرعة الحركة ×0.97";
             // Aspis: the highest listed shield defense, +18.
             d["Aspis\nDefense +18, Speed ×0.95"] = "درع أسبس\nالدفاع +18، سرعة الحركة ×0.95";
             d["Aspis · Defense +18, Speed ×0.95"] = "درع أسبس · الدفاع +18، سرعة الحركة ×0.95";
-            d["Aspis · Defense +18, Speed ×0.95 (on {0})"] = "درع أسبس · الدفاع +18، سرعة الحركة ×0.95（مجهز لدى {0}）";
+            d["Aspis · Defense +18, Speed ×0.95 (on {0})"] = "درع أسبس · الدفاع +18، سرعة الحركة ×0.95 (مجهز لدى {0})";
             d["Aspis  Shield\nDefense +18, Speed ×0.95"] = "درع أسبس  درع\nالدفاع +18، سرعة الحركة ×0.95";
             // Helmets use the category "Helmet".
             d["Murmillo helmet\nDefense +8"] = "خوذة مورميلو\nالدفاع +8";
             d["Murmillo helmet · Defense +8"] = "خوذة مورميلو · الدفاع +8";
-            d["Murmillo helmet · Defense +8 (on {0})"] = "خوذة مورميلو · الدفاع +8（{0} مجهّز）";
+            d["Murmillo helmet · Defense +8 (on {0})"] = "خوذة مورميلو · الدفاع +8 ({0} مجهّز)";
             d["Murmillo helmet  Helmet\nDefense +8"] = "خوذة مورميلو  خوذة\nالدفاع +8";
             d["Bronze helmet\nDefense +9"] = "خوذة برونزية\nالدفاع +9";
             d["Bronze helmet · Defense +9"] = "خوذة برونزية · الدفاع +9";
-            d["Bronze helmet · Defense +9 (on {0})"] = "خوذة برونزية · الدفاع +9（{0} مجهّز）";
+            d["Bronze helmet · Defense +9 (on {0})"] = "خوذة برونزية · الدفاع +9 ({0} مجهّز)";
             d["Bronze helmet  Helmet\nDefense +9"] = "خوذة برونزية  خوذة\nالدفاع +9";
             // Corinthian helmet: +12 defense and a small speed penalty.
             d["Corinthian helmet\nDefense +12, Speed ×0.99"] = "خوذة كورنثية\nالدفاع +12, سرعة الحركة ×0.99";
             d["Corinthian helmet · Defense +12, Speed ×0.99"] = "خوذة كورنثية · الدفاع +12, سرعة الحركة ×0.99";
-            d["Corinthian helmet · Defense +12, Speed ×0.99 (on {0})"] = "خوذة كورنثية · الدفاع +12, سرعة الحركة ×0.99（{0} مجهّز）";
+            d["Corinthian helmet · Defense +12, Speed ×0.99 (on {0})"] = "خوذة كورنثية · الدفاع +12, سرعة الحركة ×0.99 ({0} مجهّز)";
             d["Corinthian helmet  Helmet\nDefense +12, Speed ×0.99"] = "خوذة كورنثية  خوذة\nالدفاع +12, سرعة الحركة ×0.99";
             // Cuirasses use the category "Chest armour".
             d["Leather cuirass\nDefense +10, Speed ×0.98"] = "درع جلدي\nالدفاع +10, سرعة الحركة ×0.98";
             d["Leather cuirass · Defense +10, Speed ×0.98"] = "درع جلدي · الدفاع +10, سرعة الحركة ×0.98";
-            d["Leather cuirass · Defense +10, Speed ×0.98 (on {0})"] = "درع جلدي · الدفاع +10, سرعة الحركة ×0.98（{0} مجهّز）";
+            d["Leather cuirass · Defense +10, Speed ×0.98 (on {0})"] = "درع جلدي · الدفاع +10, سرعة الحركة ×0.98 ({0} مجهّز)";
             d["Leather cuirass  Chest armour\nDefense +10, Speed ×0.98"] = "درع جلدي  درع صدري\nالدفاع +10, سرعة الحركة ×0.98";
             d["Bronze cuirass\nDefense +16, Speed ×0.95"] = "درع برونزي\nالدفاع +16, سرعة الحركة ×0.95";
             d["Bronze cuirass · Defense +16, Speed ×0.95"] = "درع برونزي · الدفاع +16, سرعة الحركة ×0.95";
-            d["Bronze cuirass · Defense +16, Speed ×0.95 (on {0})"] = "درع برونزي · الدفاع +16, سرعة الحركة ×0.95（{0} مجهّز）";
+            d["Bronze cuirass · Defense +16, Speed ×0.95 (on {0})"] = "درع برونزي · الدفاع +16, سرعة الحركة ×0.95 ({0} مجهّز)";
             d["Bronze cuirass  Chest armour\nDefense +16, Speed ×0.95"] = "درع برونزي  درع صدري\nالدفاع +16, سرعة الحركة ×0.95";
             // Muscle cuirass: the highest chest defense, +22.
             d["Muscle cuirass\nDefense +22, Speed ×0.93"] = "درع عضلي\nالدفاع +22, سرعة الحركة ×0.93";
             d["Muscle cuirass · Defense +22, Speed ×0.93"] = "درع عضلي · الدفاع +22, سرعة الحركة ×0.93";
-            d["Muscle cuirass · Defense +22, Speed ×0.93 (on {0})"] = "درع عضلي · الدفاع +22, سرعة الحركة ×0.93（{0} مجهّز）";
+            d["Muscle cuirass · Defense +22, Speed ×0.93 (on {0})"] = "درع عضلي · الدفاع +22, سرعة الحركة ×0.93 ({0} مجهّز)";
             d["Muscle cuirass  Chest armour\nDefense +22, Speed ×0.93"] = "درع عضلي  درع صدري\nالدفاع +22, سرعة الحركة ×0.93";
             // Manica uses the category "Arm guard", like Bracers.
             d["Manica\nDefense +5"] = "واقي ذراع مانيكا\nالدفاع +5";
             d["Manica · Defense +5"] = "واقي ذراع مانيكا · الدفاع +5";
-            d["Manica · Defense +5 (on {0})"] = "واقي ذراع مانيكا · الدفاع +5（{0} مجهّز）";
+            d["Manica · Defense +5 (on {0})"] = "واقي ذراع مانيكا · الدفاع +5 ({0} مجهّز)";
             d["Manica  Arm guard\nDefense +5"] = "واقي ذراع مانيكا  واقي ذراع\nالدفاع +5";
             d["Bracers\nDefense +6"] = "واقي معصم\nالدفاع +6";
             d["Bracers · Defense +6"] = "واقي معصم · الدفاع +6";
-            d["Bracers · Defense +6 (on {0})"] = "واقي معصم · الدفاع +6（{0} مجهّز）";
+            d["Bracers · Defense +6 (on {0})"] = "واقي معصم · الدفاع +6 ({0} مجهّز)";
             d["Bracers  Arm guard\nDefense +6"] = "واقي معصم  واقي ذراع\nالدفاع +6";
             // Greaves use "Leg guard", with a small speed penalty.
             d["Greaves\nDefense +6, Speed ×0.99"] = "واقي قصبة الساق\nالدفاع +6, سرعة الحركة ×0.99";
             d["Greaves · Defense +6, Speed ×0.99"] = "واقي قصبة الساق · الدفاع +6, سرعة الحركة ×0.99";
-            d["Greaves · Defense +6, Speed ×0.99 (on {0})"] = "واقي قصبة الساق · الدفاع +6, سرعة الحركة ×0.99（{0} مجهّز）";
+            d["Greaves · Defense +6, Speed ×0.99 (on {0})"] = "واقي قصبة الساق · الدفاع +6, سرعة الحركة ×0.99 ({0} مجهّز)";
             d["Greaves  Leg guard\nDefense +6, Speed ×0.99"] = "واقي قصبة الساق  واقي ساق\nالدفاع +6, سرعة الحركة ×0.99";
             // Padded leggings have the lowest defense of the leg guards.
             d["Padded leggings\nDefense +4"] = "واقي ساق مبطّن\nالدفاع +4";
             d["Padded leggings · Defense +4"] = "واقي ساق مبطّن · الدفاع +4";
-            d["Padded leggings · Defense +4 (on {0})"] = "واقي ساق مبطّن · الدفاع +4（{0} مجهّز）";
+            d["Padded leggings · Defense +4 (on {0})"] = "واقي ساق مبطّن · الدفاع +4 ({0} مجهّز)";
             d["Padded leggings  Leg guard\nDefense +4"] = "واقي ساق مبطّن  واقي ساق\nالدفاع +4";
             // Six lines, {0} to {5}.
             d["Health: {0}\nDamage: ×{1}\nAttack speed: ×{2}\nSpeed: ×{3}\nDefense: {4}\nStamina: {5}"] = "الصحة: {0}\nالضرر: ×{1}\nسرعة الهجوم: ×{2}\nسرعة الحركة: ×{3}\nالدفاع: {4}\nالتحمل: {5}";
@@ -1401,14 +1401,14 @@ namespace CN_AllInOne
             d["Gladiators fallen: {0}"] = "المصارعون القتلى: {0}";
             d["Most successful gladiator: {0}"] = "أكثر المصارعين نجاحًا: {0}";
             // The Arabic adds "فوز" after {1}, so the count reads as a number of wins.
-            d["Most successful gladiator: {0} ({1})"] = "أكثر المصارعين نجاحًا: {0}（{1} فوز）";
+            d["Most successful gladiator: {0} ({1})"] = "أكثر المصارعين نجاحًا: {0} ({1} فوز)";
             d["Longest win streak: {0}"] = "أطول سلسلة انتصارات: {0}";
             // The best fighter with level. The Arabic puts "المستوى" before {1}.
-            d["Best fighter: {0} (Level {1})"] = "أفضل مقاتل: {0}（المستوى {1}）";
-            d["Most successful: {0} ({1})"] = "الأكثر نجاحًا: {0}（{1}）";
+            d["Best fighter: {0} (Level {1})"] = "أفضل مقاتل: {0} (المستوى {1})";
+            d["Most successful: {0} ({1})"] = "الأكثر نجاحًا: {0} ({1})";
             // Two spaces before the parenthesis in the key. {0} is the entry count.
-            d["School history  ({0})"] = "تاريخ المدرسة（{0}）";
-            d["Hall of memory  ({0})"] = "قاعة الذكريات（{0}）";
+            d["School history  ({0})"] = "تاريخ المدرسة ({0})";
+            d["Hall of memory  ({0})"] = "قاعة الذكريات ({0})";
             // The "†" mark is literal and prefixes a fallen fighter.
             d["† {0} · lvl {1} · {2} wins / {3} losses · fell to {4}"] = "† {0} · المستوى {1} · {2} فوز / {3} خسارة · هُزم على يد {4}";
             // The split forms of the five-step guide. Each step is its own key.
@@ -1898,7 +1898,7 @@ namespace CN_AllInOne
             d["{0} — {1}, {2} — {3}"] = "{0} — {1}，{2} — {3}";
             d["{0} — {1}, {2} — {3}, {4} — {5}"] = "{0} — {1}，{2} — {3}，{4} — {5}";
             d["{0} — {1}, {2} — {3}, {4} — {5}, {6} — {7}"] = "{0} — {1}，{2} — {3}，{4} — {5}，{6} — {7}";
-            d["Level {0} · {1} · {2}"] = "المستوى {0} · {1}";
+            d["Level {0} · {1} · {2}"] = "المستوى {0} · {1} · {2}";
             // "[x]" and "[  ]" are literal. Only braces are format syntax.
             d["[x] {0}  lvl {1}, {2} HP"] = "[x] {0}  المستوى {1}، {2} صحة";
             d["[  ] {0}  lvl {1}, {2} HP"] = "[  ] {0}  المستوى {1}، {2} صحة";
