@@ -1231,8 +1231,8 @@ namespace CN_AllInOne
             d["PROP_SPOOKY_WITCH_PANTS001"]="سروال ساحرة الموتى الأحياء 00";
             d["PROP_HALLOWEEN_ARCHER_GLOVE002"]="واقي معصم الموتى الأحياء 01";
             d["PROP_HALLOWEEN_ARCHER_WRIST"]="واقي معصم الموتى الأحياء 00";
-            d["PROP_HALLOWEEN_VAMPIRE_ARMLET001L"]="سوار ذراع مصاص الدماء الأيمن للموتى الأحياء 00";
-            d["PROP_HALLOWEEN_VAMPIRE_ARMLET001R"]="سوار ذراع مصاص الدماء الأيسر للموتى الأحياء 00";
+            d["PROP_HALLOWEEN_VAMPIRE_ARMLET001L"]="سوار ذراع مصاص الدماء الأيسر للموتى الأحياء 00";
+            d["PROP_HALLOWEEN_VAMPIRE_ARMLET001R"]="سوار ذراع مصاص الدماء الأيمن للموتى الأحياء 00";
             d["PROP_SPOOKY_BANSHEE_ARMBANDS_001"]="سوار ذراع البانشي الكلتية للموتى الأحياء 00";
             d["PROP_SPOOKY_WITCH_ARMFABRIC001"]="لفافة ذراع ساحرة الموتى الأحياء 00";
             // Legacy items, each named with a shared Arabic word for legacy plus kind and counter.
