@@ -41,7 +41,7 @@ namespace CN_AllInOne
             d["PROP_NEON_BACKPACK002"] = "霓虹背包01";
             d["PROP_NEON_BACKPACK003"] = "霓虹背包02";
             d["PROP_NEON_MINIMISSILES001"] = "霓虹导弹00";
-            d["PROP_NEON_MINIMISSILES002"] = "霓虹导弹00";
+            d["PROP_NEON_MINIMISSILES002"] = "霓虹导弹01";
             d["PROP_PIRATE_BARREL_UPPERARM001"] = "圆桶手臂护甲00";
             d["PROP_BLACKBEARD_SHOE001"] = "黑胡子鞋00";
             // The trailing number in a value counts items within one display name, starting at 00.
@@ -61,14 +61,14 @@ namespace CN_AllInOne
             d["PROP_PIRATEHAT002"] = "海盗帽05";
             d["PROP_PIRATEHAT003"] = "海盗帽06";
             d["PROP_PIRATEHAT005"] = "海盗帽07";
-            d["PROP_PIRATEHAT006"] = "海盗帽06";
+            d["PROP_PIRATEHAT006"] = "海盗帽08";
             d["PROP_PIRATE_BARREL_HAT001"] = "海盗帽00";
             d["PROP_PIRATE_EYEBANDANA001"] = "海盗头巾01";
             d["PROP_PIRATE_HAIR001"] = "海盗发型00";
             d["PROP_PIRATE_HAIR002"] = "海盗发型01";
             d["PROP_PIRATE_HAIR003"] = "海盗发型02";
             d["PROP_PIRATE_HAIR004"] = "海盗发型03";
-            d["PROP_PIRATE_HAIR005"] = "发型006";
+            d["PROP_PIRATE_HAIR005"] = "海盗发型04";
             d["PROP_PIRATE_HAIR006"] = "海盗发型05";
             d["PROP_PIRATE_HAT001"] = "海盗帽01";
             d["PROP_PIRATE_HAT002"] = "海盗帽02";
@@ -233,7 +233,7 @@ namespace CN_AllInOne
             d["PROP_CLOWNMASK001"] = "TABG小丑面具00";
             d["PROP_CLOWNMASK002"] = "TABG小丑面具01";
             d["PROP_COLONIALWIG001"] = "TABG假发00";
-            d["PROP_CONANHAIR001"] = "野蛮人发型00";
+            d["PROP_CONANHAIR001"] = "TABG野蛮人发型00";
             d["PROP_CONEHAT001"] = "TABG圆锥帽00";
             d["PROP_CONSTRUCTIONHELMET001"] = "TABG建筑头盔00";
             d["PROP_CORNROWHAIR001"] = "TABG贴头辫00";
@@ -337,7 +337,7 @@ namespace CN_AllInOne
             d["PROP_PONYTAIL001"] = "TABG发型03";
             d["PROP_PRINCESSHAIR001"] = "TABG公主发型00";
             d["PROP_PUMPKINHEAD001"] = "TABG南瓜面具00";
-            d["PROP_PUNKHAIR001"] = "TABG发型03";
+            d["PROP_PUNKHAIR001"] = "TABG发型06";
             d["PROP_RIOTHELMET001"] = "TABG头盔06";
             d["PROP_RIOTHELMET001_OPEN"] = "TABG头盔07";
             d["PROP_ROCKABILLYHAIR001"] = "TABG乡村摇滚发型00";
@@ -442,8 +442,8 @@ namespace CN_AllInOne
             d["PROP_HOODIE003"] = "TABG兜帽02";
             d["PROP_HOTDOGSUIT"] = "TABG热狗服00";
             d["PROP_INFLATABLERING001"] = "TABG充气环00";
-            d["PROP_KARATEGISHIRT001"] = "TABG空手道裤00";
-            d["PROP_KARATEGISHIRT002"] = "TABG空手道裤01";
+            d["PROP_KARATEGISHIRT001"] = "TABG空手道衬衫00";
+            d["PROP_KARATEGISHIRT002"] = "TABG空手道衬衫01";
             d["PROP_LABCOAT001"] = "TABG实验工作服00";
             d["PROP_LANDFALLHOODIE001"] = "TABG Landfall兜帽00";
             d["PROP_LANDFALLNECKLACE001"] = "TABG Landfall项链00";
