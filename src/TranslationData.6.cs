@@ -91,12 +91,12 @@ internal static partial class TranslationData
         D["Selection uses {num} slots but the allowance is {allowance}"] = "استخدمت الخانات المحددة {num}، والحصة المخصصة هي {allowance}";
         // This key begins with a closing parenthesis and a semicolon, so it matches only the tail
         // piece of a longer message, not a sentence on its own.
-        D["); returned to reserve."] = "）；أُعيد إلى الاحتياط.";
+        D["); returned to reserve."] = ")؛ أُعيد إلى الاحتياط.";
         D["{side} reinforcements ({arg}) arriving from {entryZoneState.Direction}"] = "تعزيزات {side} ({arg}) في طريقها من {entryZoneState.Direction}";
         // The format part after the colon, as in ":0", belongs to the placeholder text and is
         // copied unchanged. Only the trailing "s" is replaced by the Arabic word for seconds.
         D["in {scheduledArrival.ArriveAt - Now:0}s."] = "، ستصل بعد {scheduledArrival.ArriveAt - Now:0} ثانية.";
-        D["). Your warband is your own again."] = "）。استعادت فرقتك استقلالها.";
+        D["). Your warband is your own again."] = "). استعادت فرقتك استقلالها.";
         // Short status labels and debug-style lines follow. The placeholder formats ":0.0" and
         // ":0.00" are kept in the values in the same form as in the keys.
         D["food {p.Food:0.0}"] = "الطعام {p.Food:0.0}";
@@ -126,7 +126,7 @@ internal static partial class TranslationData
         D["a warning that bandits have been seen near their fiefs"] = "رسالة تحذير تفيد بأن قطّاع طرق يتربصون قرب إقطاعيتهم";
         D["Find"] = "اعثر على";
         D["Raid"] = "نهب";
-        D["Meet"] = "و";
+        D["Meet"] = "قابل";
         D["Not yet."] = "ليس بعد.";
         D["over to"] = "سلّم إلى";
         D["Men for"] = "التجنيد من أجل…";
@@ -156,7 +156,7 @@ internal static partial class TranslationData
         D["Go to"] = "توجّه إلى";
         D["pay?"] = "هل سددت المال؟";
         D["Take"] = "اصطحب";
-        D["healthy troops of tier 2 or better to spare."] = "يمكن استدعاء {0} جندي سليم من المستوى 2 أو أعلى.";
+        D["healthy troops of tier 2 or better to spare."] = "جندي سليم من المستوى 2 أو أعلى يمكن الاستغناء عنهم.";
         D["Wait in"] = "في";
         D["hours)"] = "ساعة)";
         D["Lend"] = "أعر";
