@@ -303,10 +303,10 @@ namespace CN_AllInOne
             d["stands outside"] = "يُقيم حاليًا خارج...";
             d["That is your own kingdom."] = "هذه مملكتك أنت.";
             d["You are already at war with"] = "أنت في حالة حرب مع";
-            d["You are already at peace with"] = "أنت في حالة حرب مع";
+            d["You are already at peace with"] = "أنت في حالة سلام مع";
             d["Resolve the involved factions' encounters first."] = "يُرجى حل الاشتباك مع الفصيل المعني أولًا.";
             d["is now at war with"] = "أُعلنت الحرب الآن على";
-            d["made peace with"] = "في حالة حرب مع";
+            d["made peace with"] = "عقد السلام مع";
             d["Choose a settlement of another realm."] = "يُرجى اختيار مستوطنة تابعة لدولة أخرى.";
             d["Developer: criminal rating with"] = "المطوّر: مستوى الجريمة مع...";
             d["You already rule another kingdom."] = "أنت تحكم مملكة أخرى بالفعل.";
@@ -367,7 +367,7 @@ namespace CN_AllInOne
             // ── the realm screen's tables ──
             d["Name"] = "الاسم";
             d["Tier"] = "الرتبة";
-            d["Renown"] = "النفوذ";
+            d["Renown"] = "الشهرة";
             d["Members"] = "الأعضاء";
             d["Fiefs"] = "الإقطاعيات";
             d["Clans"] = "العشيرة";
