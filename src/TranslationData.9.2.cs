@@ -321,7 +321,7 @@ namespace CN_AllInOne
             d["Why do you bar our way?"] = "为什么拦路？";
             d["So be it."] = "那就休怪了。";
             d["Peace"] = "和平";
-            d["War"] = "战弓";
+            d["War"] = "战争";
             d["for a"] = "以换取";
             d["a clan"] = "一个家族";
             d["a fief"] = "一块封地";
