@@ -813,8 +813,8 @@ namespace CN_AllInOne
             // Move_ entries start here. Many end in Charge or Spawn beyond the matching P_ name,
             // and the label adds a matching charge word where the key says Charge.
             TmpDict["Move_WaterSpew"] = "اندفاع الماء";
-            TmpDict["Move_SingularLaserShot"] = "إطلاق ليزر مزدوج";
-            TmpDict["Move_DoubleLaserShot"] = "إطلاق ليزر ثلاثي";
+            TmpDict["Move_SingularLaserShot"] = "إطلاق ليزر أحادي";
+            TmpDict["Move_DoubleLaserShot"] = "إطلاق ليزر مزدوج";
             TmpDict["Move_TringularLaserShot"] = "إطلاق ليزر ثلاثي";
             TmpDict["Move_BlueFireWave"] = "موجة اللهب الأزرق";
             TmpDict["Move_TornadoSpawn"] = "إعصار";
