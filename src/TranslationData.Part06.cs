@@ -219,7 +219,7 @@ namespace CN_AllInOne
             // the two screens will disagree.
             c["Kill the ruler: the council's election starts at once (decide it with 'Decide council votes now')."] = "اقتل الحاكم: يبدأ انتخاب المجلس فورًا (يمكنك استخدام «الفصل الفوري في تصويت المجلس» لتحديد النتيجة).";
             c["Make peace (no truce)"] = "إبرام السلام فورًا (دون هدنة)";
-            c["Peace now, no payment, no truce."] = "أبرم هدنة فورًا، دون مدفوعات أو مدة هدنة.";
+            c["Peace now, no payment, no truce."] = "أبرم السلام فورًا، دون مدفوعات أو هدنة.";
             c["War now, ending any truce or alliance."] = "أعلن الحرب فورًا وأنهِ جميع الهدن أو التحالفات.";
             c["End alliance"] = "إنهاء التحالف";
             c["Ally now"] = "عقد تحالف فورًا";
@@ -285,7 +285,7 @@ namespace CN_AllInOne
             c["Could not read a battlefield from the map:"] = "تعذّر تحميل ساحة القتال من الخريطة:";
             c["A river across the middle of the field. Its channel is too deep to cross except at the bridge or ford."] = "يعبر نهرٌ وسط ساحة القتال. النهر عميق جدًا، ولا يمكن عبوره إلا من جسر أو مخاضة.";
             c["A timber bridge (stone where people build in stone) on the road."] = "جسر خشبي على الطريق (جسر حجري في المناطق ذات الثقافة الحجرية).";
-            c["A shallow, walkable ford away from the bridge."] = "توجد مخاضة قريبة من الجسر يمكن عبورها سيرًا.";
+            c["A shallow, walkable ford away from the bridge."] = "مخاضة ضحلة بعيدة عن الجسر يمكن عبورها سيرًا.";
             c["A dirt road from end to end (over the bridge, if there is one)."] = "طريق ترابي يمتد من طرف إلى آخر (ويعبر الجسر إن وُجد).";
             c["A hill on a flank or a low rise in the middle (not with a river)."] = "تل على أحد الجناحين أو منحدر منخفض في الوسط (لا يجتمع مع النهر).";
             c["A beach and the sea along one flank (not with a river)."] = "شاطئ وبحر على أحد الجناحين (لا يجتمعان مع النهر).";
