@@ -57,7 +57,7 @@ namespace CN_AllInOne
             d["Close the encyclopedia and find this on the map."] = "أغلق الموسوعة وابحث عنه على الخريطة.";
             // "Bookmark" and "Bookmarked" differ by two letters yet are unrelated keys. The
             // indexer stores each one separately, so both states of the toggle need an entry.
-            d["Bookmark"] = "الإشارات المرجعية";
+            d["Bookmark"] = "أضف إلى الإشارات المرجعية";
             d["Bookmarked"] = "أُضيفت إلى الإشارات المرجعية";
             d["Pin this page to the encyclopedia's front page."] = "ثبّت هذه الصفحة في الصفحة الرئيسية للموسوعة.";
             d["Remove this page from your bookmarks."] = "أزل هذه الصفحة من الإشارات المرجعية.";
@@ -286,7 +286,7 @@ namespace CN_AllInOne
             // This key and ". They keep their wounds and their progress." start with a full stop
             // and a space. They continue text that comes before them, and the punctuation is part
             // of the keys.
-            d[". They take no prisoner space."] = "。 لا يشغلون أماكن الأسرى.";
+            d[". They take no prisoner space."] = ". لا يشغلون أماكن الأسرى.";
             d["To dungeon"] = "النقل إلى الزنزانة";
             d["Healthy prisoners"] = "أسير سليم";
             d["Wounded. They have to heal before they can join."] = "مصاب. يجب أن يتعافوا قبل أن يتمكنوا من الانضمام.";
@@ -294,11 +294,11 @@ namespace CN_AllInOne
             d["Prisoners held. Their willingness holds but doesn't grow here."] = "أسير محتجز. تظل رغبته في الانضمام كما هي، لكنها لن تزداد هنا.";
             d["Take them with you to keep winning them over."] = "اصطحبهم معك لمواصلة إقناعهم بالانضمام.";
             d["Release one prisoner without ransom."] = "أطلق سراح أسير مجانًا.";
-            d[". They keep their wounds and their progress."] = "。 يحتفظون بإصاباتهم وتقدمهم الحالي.";
+            d[". They keep their wounds and their progress."] = ". يحتفظون بإصاباتهم وتقدمهم الحالي.";
             d["Morale lost for each prisoner recruited"] = "المعنويات المفقودة عند تجنيد كل أسير";
             // Settings and deployment texts: returning from settings, deployment camera readiness,
             // starting orders and hold fire.
-            d["Game settings · Back or Escape returns to your campaign"] = "إعدادات اللعبة · عُد إلى حملتك بالضغط على Enter أو Escape";
+            d["Game settings · Back or Escape returns to your campaign"] = "إعدادات اللعبة · عُد إلى حملتك بالضغط على Back أو Escape";
             d["The native deployment camera is not ready."] = "منظور النشر الأصلي غير جاهز بعد.";
             d["Starting order ·"] = "الأوامر الأولية · ";
             d["None of these troops shoot."] = "لن تطلق هذه الوحدات النار.";
@@ -408,13 +408,13 @@ namespace CN_AllInOne
             // Forged-item and purchase texts. Several keys below begin with ". " and continue text
             // that comes before them.
             d["Forged · tier"] = "صناعة · المستوى";
-            d[". Select to compare with what is equipped."] = "。اختر للمقارنة مع العنصر المجهز.";
+            d[". Select to compare with what is equipped."] = ". اختر للمقارنة مع العنصر المجهز.";
             d["Cosmetic. No stat changes."] = "زخرفي. لا يغيّر أي خصائص.";
             d["The (i) button shows all its stats."] = "يعرض الزر (i) جميع خصائصه.";
             d["Shop from Your heroes to manage your party's equipment."] = "أدِر تجهيزات الفريق في متجر «أبطالك».";
             d["denars. Adds to the party bag."] = "دينار. يُضاف إلى مخزون الفريق.";
             d["Recruit this companion to equip items."] = "جنّد هذا الرفيق لتجهيزه بالعناصر.";
-            d[". Whatever's in this slot goes back to the bag."] = "。ستُعاد العناصر الموجودة في هذه الخانة إلى المخزون.";
+            d[". Whatever's in this slot goes back to the bag."] = ". ستُعاد العناصر الموجودة في هذه الخانة إلى المخزون.";
             d["in the off hand as a second weapon. Any shield or weapon there returns to the party bag."] = "سلاح ثانٍ في اليد المساعدة. سيُعاد أي درع أو سلاح في هذا الموضع إلى مخزون الفريق.";
             // Settings-menu messages: availability on the campaign map, a menu that cannot be
             // found, and a retry notice while menus are busy.
@@ -447,11 +447,11 @@ namespace CN_AllInOne
             d["Choose the reviewed hero again."] = "اختر مرة أخرى البطل الذي عاينته للتو.";
             d["Retraining cost, in denars."] = "تكلفة إعادة التدريب، بالدينار.";
             d["Reset focus & perks · Keep skills & XP"] = "إعادة ضبط التركيز والمزايا · الاحتفاظ بالمهارات والخبرة";
-            d["Review expired"] = "تمت معاينة غير المتاح";
+            d["Review expired"] = "انتهت صلاحية المعاينة";
             d["Mods for the campaign"] = "تعديلات الحملة";
             // Starts with a full stop and a space and names C# and BepInEx. The value keeps both
             // names in Latin letters.
-            d[". C# mods are BepInEx plugins and show here once they have registered."] = "。تعديلات C# هي إضافات BepInEx، وتظهر هنا بعد تسجيلها.";
+            d[". C# mods are BepInEx plugins and show here once they have registered."] = ". تعديلات C# هي إضافات BepInEx، وتظهر هنا بعد تسجيلها.";
             d["Open mods folder"] = "فتح مجلد التعديلات";
             d["Nothing to load"] = "لا يوجد محتوى قابل للتحميل";
             // The "Off this session..." and "Loaded this session..." messages are mirror images
@@ -527,7 +527,7 @@ namespace CN_AllInOne
             d["Effective engineering:"] = "كفاءة الهندسة:";
             // Begins with ". " and ends with the multiplication sign ×. The speed figure that
             // follows is outside the key.
-            d[". Construction speed: ×"] = "。سرعة البناء: ×";
+            d[". Construction speed: ×"] = ". سرعة البناء: ×";
             d["Click an emplacement in the camp to build there."] = "انقر على موضع مدفع في المعسكر للبناء هنا.";
             d["Your artillery turns on the walls once the defenders' engines are down."] = "بمجرد تدمير أسلحة المدافعين، ستبدأ مدافعك بمهاجمة الأسوار.";
             d["Breached. A way into the courtyard when you storm."] = "ثغرة مفتوحة. يمكنك الدخول إلى الباحة الداخلية من هنا أثناء الاقتحام.";
@@ -537,7 +537,7 @@ namespace CN_AllInOne
             // "Ready in approximately" and "with the current queue and engineering skill." frame a
             // duration that is in neither key.
             d["Ready in approximately"] = "تقريبًا عند";
-            d["with the current queue and engineering skill."] = "（وفقًا للصف الحالي ومهارة الهندسة）。";
+            d["with the current queue and engineering skill."] = "وفقًا للصف الحالي ومهارة الهندسة.";
             d["The defenders are constructing this engine."] = "يبني المدافعون هذا السلاح.";
             d["Destroyed. Defenders may rebuild their artillery."] = "مدمّر. قد يعيد المدافعون بناء مدافعهم.";
             d["Destroyed. Click to rebuild or clear this emplacement."] = "مدمّر. انقر لإعادة البناء أو إخلاء موضع المدفع.";
