@@ -79,7 +79,7 @@ namespace CN_AllInOne
             // place on screen.
             T["Daily healing +{0:P0}; troop wound survival {1:P1}. Includes the surgeon's perks."] = "علاج يومي +{0:P0}؛ معدل نجاة الجنود المصابين {1:P1}\u200E. تتضمن امتياز الطبيب.";
             T["Leader cover"] = "ملء منصب القائد";
-            T["Best present"] = "الأفضل على الإطلاق";
+            T["Best present"] = "الأفضل بين الحاضرين";
             T["Assigned"] = "مُعيّن";
             T["Pick someone in Your heroes to give them a role."] = "اختر شخصًا من «أبطالك» لمنحه منصبًا.";
             T["is assigned to this role."] = "مُعيّن لهذا المنصب.";
@@ -91,7 +91,7 @@ namespace CN_AllInOne
             T["Role occupied"] = "المنصب مشغول";
             T["companion limit"] = "حد الرفاق";
             T["No free places"] = "لا توجد أماكن شاغرة";
-            T["you need"] = "يمكنك الاستغناء عن";
+            T["you need"] = "تحتاج إلى";
             T["friendly town"] = "مدينة صديقة";
             T["friendly settlement"] = "مستوطنة صديقة";
             T["Meet in settlement"] = "لقاء في المستوطنة";
@@ -279,7 +279,7 @@ namespace CN_AllInOne
             T["against raiders, besiegers, outlaws and enemies."] = "لصدّ الناهبين والمحاصِرين والخارجين عن القانون والأعداء.";
             T["You stand with the defenders"] = "أنت تقاتل إلى جانب المدافعين";
             T["You're with the besiegers"] = "أنت تقاتل إلى جانب المحاصِرين";
-            T["'s walls are stormed, you fight for it. Break in if you're still outside."] = "تتعرض أسوار ' لهجوم عنيف، وأنت تقاتل دفاعًا عنها. إذا كنت لا تزال خارجها، فاقتحم البلدة.";
+            T["'s walls are stormed, you fight for it. Break in if you're still outside."] = "تتعرض أسوارها لهجوم عنيف، وأنت تقاتل دفاعًا عنها. إذا كنت لا تزال خارجها، فاقتحم البلدة.";
             T["Stay within reach of"] = "ابقَ بالقرب من...";
             T["storms the walls, you fight beside them."] = "ستقاتل إلى جانبهم أثناء اقتحام الأسوار.";
             T["is raiding"] = "تتعرض للنهب";
@@ -551,7 +551,7 @@ namespace CN_AllInOne
 
             // Rescue dialog headings / rows / buttons
             T["Recruit or release"] = "جنّدهم أو أطلق سراحهم";
-            T["troops at a time."] = "الجنود.";
+            T["troops at a time."] = "جنود في كل مرة.";
             T["No troops awaiting a decision"] = "لا يوجد جنود بانتظار التصرف فيهم";
             T["Healthy rescued troops"] = "جنود ناجون بصحة جيدة";
             T["Wounded. They join as they are and heal with you."] = "أُصيبوا. سينضمون بحالتهم الراهنة ويتعافون معك.";
