@@ -844,7 +844,7 @@ namespace CN_AllInOne
             d.Add("DisableUnitOutlineBehaviour", "إلغاء المخطط الأبيض للوحدة");
             d.Add("UnitTargetSelfBehaviour", "تغيير أهداف هجمات الأسلحة بعيدة المدى والمهارات إلى الذات");
             d.Add("UnitDisableFriendlyFireBehaviour", "هذه الوحدة لا تسبب ضررًا للحلفاء");
-            d.Add("ForcedSkinChanges", "إضافة تأثير منجل الموت بالقرب من السلاح");
+            d.Add("ForcedSkinChanges", "تغيير لون جسم الفئة دون تغيير لون الملحقات");
             d.Add("SmartUnitRigidbodyLimiterSet", "تقييد حركة الوحدة تحت تأثير الجاذبية والاحتكاك");
             d.Add("SmartUnitRigidbodySet", "تعديل خصائص الوحدة");
             d.Add("SmartMovingPropBehaviour", "تدوير الملابس تلقائيًا");
