@@ -68,7 +68,7 @@ namespace CN_AllInOne
             d[@"Walking round towns and castles"] = @"التجول في البلدات والقلاع";
             d[@"Ironman"] = @"طور الرجل الحديدي";
             d[@"Hunting"] = @"الصيد";
-            d[@"Heater"] = @"ترس طائرة ورقية";
+            d[@"Heater"] = @"ترس مثلثي";
             d[@"Round"] = @"ترس دائري";
             d[@"Pike"] = @"رمح طويل";
             // Given names follow, one per key. A first name followed by a surname is a different
@@ -140,15 +140,15 @@ namespace CN_AllInOne
             d[@"Philo"] = @"فيلو";
             d[@"Titus"] = @"تيتوس";
             d[@"Xeno"] = @"زينو";
-            d[@"Akio"] = @"مينغشيونغ";
+            d[@"Akio"] = @"أكيو";
             d[@"Bao"] = @"باو";
             d[@"Jin"] = @"جين";
             d[@"Kenta"] = @"كينتا";
-            d[@"Ren"] = @"جين";
+            d[@"Ren"] = @"رِن";
             d[@"Tao"] = @"تاو";
             d[@"Shen"] = @"شين";
             d[@"Chen"] = @"تشين";
-            d[@"Hiro"] = @"بو";
+            d[@"Hiro"] = @"هيرو";
             d[@"Kai"] = @"كاي";
             d[@"Ming"] = @"مينغ";
             d[@"Wei"] = @"وي";
