@@ -417,7 +417,7 @@ namespace CN_AllInOne
             TmpDict["Speak to Harvestfolk Warden for Harvest League Pasture (they are last seen near Harvest League Sty, {0} hours ago)"] = "去问丰收人守卫丰收联盟牧场的事（最后有人在丰收联盟厩村附近见到他们，{0} 小时前）";
             TmpDict["“I am Tidefolk Warden, {0} years old, of Tidebound Ports Council, sworn to Tidebound Ports.”"] = "“我是潮民守卫，{0} 岁，隶属潮缚港议会，宣誓效忠潮缚港。”";
             TmpDict["You lost the bout with Tidefolk Warden. +{0} experience, relation +{1}."] = "你输给了潮民守卫。经验 +{0}，关系 +{1}。";
-            TmpDict["2.  Let me into the keep. ({0} denars)"] = "让我进内堡。（{0} 第纳尔）";
+            TmpDict["2.  Let me into the keep. ({0} denars)"] = "2.  让我进内堡。（{0} 第纳尔）";
             TmpDict["The Mud Dogs beat you senseless and empty your purse ({0} denars)."] = "泥狗帮把你打得不省人事，还掏空了你的钱袋（{0} 第纳尔）。";
             TmpDict["With {0} renown you can swear fealty as a vassal. Vassals vote in the council and can be given towns and castles, which pay taxes and have to be governed: the Manage tab sets policies, building and budgets."] = "声望达到 {0} 时你可以宣誓成为附庸。附庸在议会中投票，还可能获封城镇和城堡——这些领地要缴税，也需要治理：“管理”页签可设置政策、建设和预算。";
             TmpDict["An independent clan with {0} renown and {1} denars can found a kingdom of its own (K). Other clans may join you; you make war and peace, and the council votes on policies."] = "声望达到 {0} 且拥有 {1} 第纳尔的独立家族可以建立自己的王国（K）。其他家族可以加入你；由你决定战争与和平，议会则对政策投票。";
