@@ -170,7 +170,7 @@ namespace CN_AllInOne
             // Long single-sentence keys like this one match only when the whole line is displayed
             // as one string. A line shown split in two would need fragment keys instead.
             d["The east wall has a crack you could post a goat through. Somebody already did, last week. Twice."] = "东墙有道裂缝，大到能塞进一只山羊。上周已经有人这么干过了。两次。";
-            d["I need timber and clay for the masons, or the masons' wages, or someone who knows one end of a trowel from the other."] = "我需要给石匠的木料和黏土，要么付石匠工钱，要么找个连抹子两头都分不清的人来。";
+            d["I need timber and clay for the masons, or the masons' wages, or someone who knows one end of a trowel from the other."] = "我需要给石匠的木料和黏土，要么付石匠工钱，要么找个分得清抹子两头的人来。";
             d["I'll bring you"] = "我给你带来";
             d["timber and"] = "木料和";
             d["Buy or bring them here."] = "买来或带到这里。";
@@ -522,7 +522,7 @@ namespace CN_AllInOne
             d["You explain about the bear. He changes it to a wolf. A very big wolf."] = "你解释了那只熊的事。他把它改成了狼。一只非常大的狼。";
             d["The song ends. Nobody throws anything. A success, by bardic standards."] = "歌唱完了。没人往台上扔东西。按吟游诗人的标准，这算是成功了。";
             // The key begins with "'s" because it follows a village name in the displayed text.
-            d["'s famous cabbage toss. Whoever throws a cabbage furthest is Cabbage Lord for a year."] = "'s 著名的扔卷心菜比赛。谁把卷心菜扔得最远，谁就当一年的卷心菜大王。";
+            d["'s famous cabbage toss. Whoever throws a cabbage furthest is Cabbage Lord for a year."] = "的著名扔卷心菜比赛。谁把卷心菜扔得最远，谁就当一年的卷心菜大王。";
             d["The current Cabbage Lord is an enormous woman named Hilde. She has held the title for nine years."] = "现任卷心菜大王是个名叫希尔德的魁梧女人。她已经蝉联九年了。";
             d["Enter the contest."] = "参加比赛。";
             d["Win, and the village will never forget it."] = "赢了的话，村子永远不会忘记。";
