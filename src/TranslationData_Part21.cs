@@ -80,7 +80,7 @@ namespace CN_AllInOne
             // A realm or lord name placed after it stays a separate word, not one merged into the
             // preposition.
             d[", sworn to "] = "، الموالي لـ ";
-            d[" I speak plainly, and I hope you will too."] = "تحدث بصراحة، وأرجو أن تفعل مثلي.";
+            d[" I speak plainly, and I hope you will too."] = " أتحدث بصراحة، وأرجو أن تفعل مثلي.";
             d[" I have heard a great deal about you. Some of it may even be true."] = " سمعت الكثير عنك. وبعضه قد يكون صحيحًا حتى.";
             d[" I hope you are as bold as they say."] = " آمل أن تكون جريئًا كما يقولون عنك.";
             d[" I like to know who I am dealing with."] = " أحب أن أعرف أولًا مع من أتعامل.";
@@ -246,7 +246,7 @@ namespace CN_AllInOne
             d["dead, I'm afraid"] = "يُرجح أنه مات";
             d["In your party"] = "في صفوفك";
             d["riding with you"] = "يسير برفقتك الآن";
-            d[" is at war with "] = " يسير برفقة ";
+            d[" is at war with "] = " في حالة حرب مع ";
             d["These are hard times."] = "الأحوال صعبة هذه الأيام.";
             d["I pray it ends soon."] = "ليت الحرب تنتهي قريبًا.";
             d["I look forward to meeting them in the field."] = "أتطلع إلى لقائهم في ساحة المعركة.";
@@ -302,8 +302,8 @@ namespace CN_AllInOne
             d["yesterday"] = "أمس";
             d[" have made peace"] = "تم التوصل إلى السلام";
             d[" just now"] = "قبل لحظات";
-            d["An army has"] = "لقد حاصر جيش";
-            d[" laid siege to "] = "حاصر";
+            d["An army has"] = "هناك جيش";
+            d[" laid siege to "] = " يحاصر ";
             // Chained with the next key around a place and a prize: "There is a tournament at " +
             // PLACE + ". The prize is " + PRIZE gives "هناك بطولة تقام في PLACE. والجائزة هي
             // PRIZE".
