@@ -84,7 +84,7 @@ namespace CN_AllInOne
             // each side.
             t["This updates the existing save in “"] = "سيؤدي هذا إلى تحديث الحفظ الحالي في «";
             t["”. The last one is kept as a backup."] = "». ستُحتفظ بالنسخة السابقة كنسخة احتياطية.";
-            t["A new save will be created in “"] = "سيُحدّث الحفظ في «";
+            t["A new save will be created in “"] = "سيتم إنشاء حفظ جديد في «";
             t["Update save"] = "تحديث الحفظ";
             t["Create save"] = "إنشاء حفظ";
             t["Overwrite this slot. The last save is kept as a backup."] = "استبدال خانة الحفظ هذه. ستُحتفظ بالنسخة السابقة كنسخة احتياطية.";
@@ -109,7 +109,7 @@ namespace CN_AllInOne
             // This key starts with a closing parenthesis, the tail of a longer sentence, as
             // several keys below also do. The Arabic value likewise starts with a closing
             // parenthesis character.
-            t[") is scouting"] = "）يستطلع";
+            t[") is scouting"] = ") يستطلع";
             t["You can go in."] = "يمكنك الدخول.";
             t["Recruitment cost in denars"] = "تكلفة التجنيد (دينار)";
             t["Daily wage in denars"] = "الأجر اليومي (دينار)";
@@ -130,7 +130,7 @@ namespace CN_AllInOne
             t["Take up to 5 healthy troops from the garrison."] = "يمكنك أخذ 5 جنود أصحاء كحد أقصى من الحامية.";
             t["Hearths: the village's households. More hearths produce more and pay more tax."] = "المواقد: عدد الأسر في القرية. كلما زاد عدد المواقد، زاد الإنتاج والضرائب.";
             t["Militia defend the settlement in sieges and raids. They grow by one a day towards"] = "تحمي الميليشيا المستوطنة أثناء الحصار والنهب. يوميًا إلى";
-            t[") and fall while the stores are empty."] = "）يزداد، وينخفض عند نفاد المخزون.";
+            t[") and fall while the stores are empty."] = ") يزداد، وينخفض عند نفاد المخزون.";
             t["Security / 100 and tomorrow's change"] = "الأمن/100 والتغير غدًا";
             t["Loyalty / 100 and tomorrow's change"] = "الولاء/100 والتغير غدًا";
             t["No town"] = "لا توجد بلدة";
@@ -140,7 +140,7 @@ namespace CN_AllInOne
             t["Clear stock"] = "إفراغ المواد";
             t["Remove every smithing material from the party, including hardwood and iron ore cargo."] = "أزل جميع مواد الحدادة من مجموعتك، بما فيها الأخشاب الصلبة وخام الحديد.";
             t["-25 skill"] = "المهارة -25";
-            t["). Perks unlock every 25 skill."] = "）。تُفتح ميزة مع كل 25 نقطة مهارة.";
+            t["). Perks unlock every 25 skill."] = "). تُفتح ميزة مع كل 25 نقطة مهارة.";
             t["Learn every part of every weapon class."] = "تعلّم جميع أجزاء جميع فئات الأسلحة.";
             t["Replace this town's six crafting orders with new customers."] = "استبدل طلبات الصناعة الستة في هذه البلدة بزبائن جدد.";
             t["Return to the customer list."] = "العودة إلى قائمة الزبائن.";
@@ -196,7 +196,7 @@ namespace CN_AllInOne
             t["\nHome:"] = "\nالميناء الرئيسي:";
             t["\nDispatched:"] = "\nمدة الإرسال:";
             t["\nTABS faction:"] = "\nفصيل TABS:";
-            t["\nBase"] = "النموذج";
+            t["\nBase"] = "\nالنموذج";
             t["\nXP comes from fighting and party work. Role perks unlock with the matching skill."] = "\nتُكتسب الخبرة من القتال وشؤون الفرقة. تُفتح مزايا الوظيفة بالمهارة المناسبة.";
             t["\nThey asked:"] = "\nإنهم يطلبون:";
             t["\nStarting bonuses. You may have improved since."] = "\nالمكافآت الأولية. ربما تكون قد أحرزت تقدمًا منذ ذلك الحين.";
@@ -230,7 +230,7 @@ namespace CN_AllInOne
             // The key opens with a closing parenthesis followed by a line break, so it is the end
             // of a sentence with a new paragraph after it. The Arabic begins with a closing
             // parenthesis, a full stop and the same line break.
-            t[").\nThe fortress's culture sets the battle's fortress: Viking and Tribal clans hold log forts, Viking in snow; everyone else holds a stone castle."] = "）。\nتحدد ثقافة الحصن شكل ساحة المعركة: تدافع الفايكنغ وعشائر القبائل عن حصون خشبية (وتكون بيئة حصون الفايكنغ ثلجية)؛ أما البقية فتدافع عن قلاع حجرية.";
+            t[").\nThe fortress's culture sets the battle's fortress: Viking and Tribal clans hold log forts, Viking in snow; everyone else holds a stone castle."] = ").\nتحدد ثقافة الحصن شكل ساحة المعركة: تدافع الفايكنغ وعشائر القبائل عن حصون خشبية (وتكون بيئة حصون الفايكنغ ثلجية)؛ أما البقية فتدافع عن قلاع حجرية.";
             t["your side"] = "قواتك";
             t["\nNot in this mod's content."] = "\nليس ضمن محتوى هذا المود.";
             t["\nCannot climb ladders or siege towers: attacking, it waits for a breach or the gate; defending, it holds the ground openings."] = "\nلا يستطيع تسلق السلالم وأبراج الحصار: أثناء الهجوم لا يسعه سوى انتظار الثغرة أو البوابة؛ وأثناء الدفاع يتمركز عند المداخل الأرضية.";
@@ -260,7 +260,7 @@ namespace CN_AllInOne
             t["\nCampaign combat rating. Health stays as it was."] = "\nتصنيف معارك الحملة. تبقى الصحة كما هي.";
             t["\nSingle weapon: goes with the hero's own off hand or a shield, or in the off hand as a second weapon. Select to compare."] = "\nسلاح بيد واحدة: يُستخدم مع السلاح الثانوي أو الدرع الافتراضي للبطل، أو يوضع في اليد الأخرى كسلاح ثانٍ. اختر للمقارنة.";
             t["\nSelect to compare with the current kit."] = "\nاختر للمقارنة بالمعدّات الحالية.";
-            t["\nShield on its own: +"] = "\nحمل الدرع وحده:";
+            t["\nShield on its own: +"] = "\nحمل الدرع وحده: +";
             t["\nCosmetic. No stat changes."] = "\nللزينة فقط. لا تتغير السمات.";
             t["\nWeight:"] = "\nالوزن:";
             t["\nThe (i) button shows all its stats."] = "\nيعرض زر (i) جميع سماته.";
@@ -295,13 +295,13 @@ namespace CN_AllInOne
             t["\nThe defenders are constructing this engine."] = "\nالمدافعون يبنون هذا السلاح.";
             t["\nReady in approximately"] = "\nالوقت المتوقع للإكمال نحو";
             t["\nTargets defender engines first, then walls."] = "\nأعطِ الأولوية لمهاجمة أسلحة المدافعين، ثم الأسوار.";
-            t["\nOnce your artillery is down, theirs can hit this."] = "بعد تعطيل مدفعيتك، يستطيع الخصم إصابة هذا الموضع.";
-            t["\nTargets attacker artillery first, then towers and the ram."] = "أعطِ الأولوية لمهاجمة مدفعية المهاجمين، ثم الأبراج والكبش.";
-            t["\nDestroyed. Click to rebuild or clear this emplacement."] = "دُمّر. انقر لإعادة البناء أو إخلاء هذا الموضع.";
-            t["\nDestroyed. Defenders may rebuild their artillery."] = "دُمّر. يستطيع المدافعون إعادة بناء مدفعيتهم.";
-            t["\nEach volley deals"] = "الضرر في كل وابل";
+            t["\nOnce your artillery is down, theirs can hit this."] = "\nبعد تعطيل مدفعيتك، يستطيع الخصم إصابة هذا الموضع.";
+            t["\nTargets attacker artillery first, then towers and the ram."] = "\nأعطِ الأولوية لمهاجمة مدفعية المهاجمين، ثم الأبراج والكبش.";
+            t["\nDestroyed. Click to rebuild or clear this emplacement."] = "\nدُمّر. انقر لإعادة البناء أو إخلاء هذا الموضع.";
+            t["\nDestroyed. Defenders may rebuild their artillery."] = "\nدُمّر. يستطيع المدافعون إعادة بناء مدفعيتهم.";
+            t["\nEach volley deals"] = "\nالضرر في كل وابل";
             t["\nReplacing it throws away its health and progress."] = "\nاستبداله سيهدر عمره وتقدمه.";
-            t["\nExposed frame: takes"] = "هيكل مكشوف: يتلقى";
+            t["\nExposed frame: takes"] = "\nهيكل مكشوف: يتلقى";
             // The line break and the middle dots · sit in the same places in both Arabic values.
             // Each option keeps its two-line layout: an outcome on the first line, and loyalty and
             // security changes on the second.
@@ -312,7 +312,7 @@ namespace CN_AllInOne
             // These smithing hints are independent keys. A text carrying only a leading "\n"
             // matches the key that starts with one and no other.
             t["\nRefine lower grades or smelt weapons to get it."] = "\nاحصل عليه بتكرير المعادن منخفضة الجودة أو بصهر الأسلحة.";
-            t["\nNothing is spent until the quench."] = "لن يُستهلك أي شيء قبل التقسية.";
+            t["\nNothing is spent until the quench."] = "\nلن يُستهلك أي شيء قبل التقسية.";
             t["\nProduces"] = "\nالناتج";
             t["\nWorn on top:"] = "\nارتداء متراكب:";
             t["\nThe"] = "\nذلك";
