@@ -227,7 +227,7 @@ namespace CN_AllInOne
             tmp["No companion parties"] = "لا توجد فرق للرفاق";
             tmp["Dispatch a party"] = "أرسل فرقة";
             tmp["Pick a companion and soldiers under Parties."] = "اختر رفيقًا وجنودًا ضمن «الفرق».";
-            tmp[". The captain and soldiers remain in their own party."] = "。يبقى القائد والجنود ضمن فرقهم.";
+            tmp[". The captain and soldiers remain in their own party."] = ". يبقى القائد والجنود ضمن فرقهم.";
             tmp["Gathering ·"] = "جارٍ الحشد ·";
             tmp["What it's doing now. Add it and it follows you; release it and it goes back to this."] = "سلوكها الحالي. أضِفها فستتبعك؛ أطلقها فستعود إلى هذه الحالة.";
             tmp["On its way to you. Its men and supplies aren't with you yet."] = "في طريقها إليك. لم يلتحق أفرادها ومؤنها بك بعد.";
