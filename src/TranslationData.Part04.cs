@@ -1042,8 +1042,8 @@ namespace CN_AllInOne
             TmpDict["PROP_SPOOKY_WITCH_PANTS001"] = "亡灵女巫裤00";
             TmpDict["PROP_HALLOWEEN_ARCHER_GLOVE002"] = "亡灵护腕01";
             TmpDict["PROP_HALLOWEEN_ARCHER_WRIST"] = "亡灵护腕00";
-            TmpDict["PROP_HALLOWEEN_VAMPIRE_ARMLET001L"] = "亡灵吸血鬼右臂环00";
-            TmpDict["PROP_HALLOWEEN_VAMPIRE_ARMLET001R"] = "亡灵吸血鬼左臂环00";
+            TmpDict["PROP_HALLOWEEN_VAMPIRE_ARMLET001L"] = "亡灵吸血鬼左臂环00";
+            TmpDict["PROP_HALLOWEEN_VAMPIRE_ARMLET001R"] = "亡灵吸血鬼右臂环00";
             TmpDict["PROP_SPOOKY_BANSHEE_ARMBANDS_001"] = "亡灵凯尔特女妖臂环00";
             TmpDict["PROP_SPOOKY_WITCH_ARMFABRIC001"] = "亡灵女巫臂布00";
             TmpDict["PROP_LEGACY_PHARAO_UPPERWRISTBAND001"] = "传奇护腕00";
