@@ -737,7 +737,7 @@ namespace CN_AllInOne
             d.Add("DisableUnitOutlineBehaviour", "取消兵种的白色描边");
             d.Add("UnitTargetSelfBehaviour", "远程武器与技能攻击目标改为自身");
             d.Add("UnitDisableFriendlyFireBehaviour", "该兵种不会造成友伤");
-            d.Add("ForcedSkinChanges", "在武器附近添加死神镰刀特效");
+            d.Add("ForcedSkinChanges", "修改兵种本体的颜色，不改变附加物的颜色");
             d.Add("SmartUnitRigidbodyLimiterSet", "限制兵种在重力与摩擦力影响下的可动性");
             d.Add("SmartUnitRigidbodySet", "修改兵种的属性");
             d.Add("SmartMovingPropBehaviour", "使服装自动旋转");
