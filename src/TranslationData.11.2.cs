@@ -55,7 +55,7 @@ namespace CN_AllInOne
             __zh["Walking round towns and castles"] = "漫步城镇与城堡";
             __zh["Ironman"] = "铁人模式";
             __zh["Hunting"] = "狩猎";
-            __zh["Heater"] = "鸢盾";
+            __zh["Heater"] = "三角盾";
             __zh["Round"] = "圆盾";
             __zh["Pike"] = "长枪";
             // Given names are transliterated by sound. A name that is also a common word (for
