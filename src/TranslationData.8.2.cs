@@ -241,7 +241,7 @@ namespace CN_AllInOne
             dict["\nCampaign combat rating. Health stays as it was."] = "\n战役战斗评级。生命保持不变。";
             dict["\nSingle weapon: goes with the hero's own off hand or a shield, or in the off hand as a second weapon. Select to compare."] = "\n单手武器：与英雄自带副手或盾搭配，或作为第二武器放入副手。选择以对比。";
             dict["\nSelect to compare with the current kit."] = "\n选择以与当前装备对比。";
-            dict["\nShield on its own: +"] = "\n单独持盾：";
+            dict["\nShield on its own: +"] = "\n单独持盾：+";
             dict["\nCosmetic. No stat changes."] = "\n纯外观。属性不变。";
             dict["\nWeight:"] = "\n重量：";
             dict["\nThe (i) button shows all its stats."] = "\n（i）按钮显示其全部属性。";
