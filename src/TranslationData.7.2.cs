@@ -239,7 +239,7 @@ namespace CN_AllInOne
             d["Could not read a battlefield from the map:"] = "无法从地图读取战场：";
             d["A river across the middle of the field. Its channel is too deep to cross except at the bridge or ford."] = "一条河横贯战场中央。河道过深，只能从桥或浅滩渡过。";
             d["A timber bridge (stone where people build in stone) on the road."] = "道路上一座木桥（石造文化区为石桥）。";
-            d["A shallow, walkable ford away from the bridge."] = "离桥不远有一处可涉水的浅滩。";
+            d["A shallow, walkable ford away from the bridge."] = "远离桥梁处有一处可徒步涉过的浅滩。";
             d["A dirt road from end to end (over the bridge, if there is one)."] = "一条土路贯穿两端（有桥则过桥）。";
             d["A hill on a flank or a low rise in the middle (not with a river)."] = "一侧翼的山丘或中央的低坡（与河流互斥）。";
             d["A beach and the sea along one flank (not with a river)."] = "一侧翼的海滩与大海（与河流互斥）。";
