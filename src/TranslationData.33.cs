@@ -247,7 +247,7 @@ namespace CN_AllInOne
             d["You're with the besiegers"] = "你站在围城者一方";
             // The key starts with "'s", the end of a possessive, so it only matches that exact
             // fragment.
-            d["'s walls are stormed, you fight for it. Break in if you're still outside."] = "' 的城墙正遭猛攻，你为其而战。如果你还在城外，就突入城中。";
+            d["'s walls are stormed, you fight for it. Break in if you're still outside."] = "的城墙正遭猛攻，你为其而战。如果你还在城外，就突入城中。";
             // As with "Held captive by", the Chinese marks the missing object with a literal
             // ellipsis inside the phrase.
             d["Stay within reach of"] = "留在……附近";
@@ -479,7 +479,7 @@ namespace CN_AllInOne
             d["· Your party"] = "· 你的队伍";
             d["· Destroyed"] = "· 被歼灭";
             d["Recruit or release"] = "招募或释放";
-            d["troops at a time."] = "名士兵。";
+            d["troops at a time."] = "名士兵为一批。";
             d["No troops awaiting a decision"] = "没有等待处置的士兵";
             d["Healthy rescued troops"] = "健康的获救士兵";
             d["Wounded. They join as they are and heal with you."] = "已受伤。他们按现状加入，并随你一同恢复。";
