@@ -26,12 +26,12 @@ namespace CN_AllInOne
             d["{0} focus points available; {1} of {2} spent."] = "可用专注点 {0} 点；已花费 {2} 点中的 {1} 点。";
             d["Focus {0} / {0}: learns at {1}× (with its attribute)."] = "专注点 {0} / {0}：学习速度为 {1}×（含其属性加成）。";
             // The key includes the "1.  " option number with two spaces after the period, so it
-            // matches only text written that way. The value leaves the number out, and so does the
+            // matches only text written that way. The value keeps the number, and so does the
             // "2.  " entry below.
-            d["1.  I'll find you {0} good men."] = "我会给你找{0}个好手。";
-            d["1.  Hand over {0} troops (tier {1} or better)."] = "交出{0}名士兵（{1}阶或更高阶）。";
+            d["1.  I'll find you {0} good men."] = "1.  我会给你找{0}个好手。";
+            d["1.  Hand over {0} troops (tier {1} or better)."] = "1.  交出{0}名士兵（{1}阶或更高阶）。";
             d["You have {0} troops of tier {0} or better; {1} are needed."] = "你有{0}名{0}阶或更高阶的士兵；需要{1}名。";
-            d["2.  Please accept a gift. ({0} denars)"] = "请收下这份礼物。({0}第纳尔)";
+            d["2.  Please accept a gift. ({0} denars)"] = "2.  请收下这份礼物。({0}第纳尔)";
             d["Have {0} troops of tier {1} or better ({1} with you)"] = "拥有{0}名{1}阶或更高阶的士兵（{1}名在你身边）";
             d["Food to Florin Bridge"] = "运往弗洛林桥的口粮";
             // This is a filled-in copy of "Food to Florin Bridge: +{0}" further down. It matches
@@ -350,9 +350,9 @@ namespace CN_AllInOne
             d["defenders"] = "防守方";
             d["declared war on"] = "向";
             d["You've taken"] = "你已选择";
-            d["'s side. Break in when you can ("] = "'的一方。伺机突入（";
+            d["'s side. Break in when you can ("] = "的一方。伺机突入（";
             d["You join"] = "你加入";
-            d["'s camp before"] = "'的营地，赶在";
+            d["'s camp before"] = "的营地，赶在";
             d["You ride to drive"] = "你策马去驱赶";
             d["Shared the spoils of"] = "分享了";
             d["Your share of the raid on"] = "你从劫掠中分得的份额";
