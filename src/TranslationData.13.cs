@@ -105,7 +105,7 @@ namespace CN_AllInOne
             // 300 renown gives +15 party size (5 × 3) and +3 companion places, and passes both the
             // 100 threshold for swearing to a ruler and the 200 for founding a kingdom. The Arabic
             // repeats +5, +1, 100 and 200.
-            T[".\\nWon in battles, tournaments, hideouts and quests. It raises your party size (+5 per 100) and companion places (+1 per 100), lets you swear to a ruler (100) or found a kingdom (200), and sets your clan tier."] = "。\\nتُكتسب عبر المعارك والبطولات والمخابئ والمهام. تزيد حجم فرقتك (+5 لكل 100 نقطة) وسعة الرفاق (+1 لكل 100 نقطة)، وتتيح لك إعلان الولاء لحاكم (100) أو تأسيس مملكة (200)، كما تحدد مستوى عائلتك.";
+            T[".\\nWon in battles, tournaments, hideouts and quests. It raises your party size (+5 per 100) and companion places (+1 per 100), lets you swear to a ruler (100) or found a kingdom (200), and sets your clan tier."] = ".\\nتُكتسب عبر المعارك والبطولات والمخابئ والمهام. تزيد حجم فرقتك (+5 لكل 100 نقطة) وسعة الرفاق (+1 لكل 100 نقطة)، وتتيح لك إعلان الولاء لحاكم (100) أو تأسيس مملكة (200)، كما تحدد مستوى عائلتك.";
             // The amount gained is not part of the key, which ends on "gains". The Arabic likewise
             // stops on على, with the amount left to follow.
             T["Each day every healthy soldier gains"] = "يوميًا، يحصل كل جندي سليم على";
@@ -120,7 +120,7 @@ namespace CN_AllInOne
             // Starts with a full stop and space, continuing earlier text. Half as much again means
             // 1.5 times: a soldier paid 20 in the garrison would be paid 30 on these orders. The
             // Arabic أعلى بالنصف states the same ratio.
-            T[". Give them other orders here or on the map: select a village, castle or town of your realm to guard it, or a party of your clan to escort it. Paid half as much again as in the garrison."] = "。يمكنك إصدار أوامر أخرى لهم هنا أو على الخريطة: اختر قرية أو قلعة أو مدينة في مملكتك لحراستها، أو اختر إحدى فرق عائلتك لمرافقتها. أجرتهم أعلى بالنصف من أجرة الحامية.";
+            T[". Give them other orders here or on the map: select a village, castle or town of your realm to guard it, or a party of your clan to escort it. Paid half as much again as in the garrison."] = ". يمكنك إصدار أوامر أخرى لهم هنا أو على الخريطة: اختر قرية أو قلعة أو مدينة في مملكتك لحراستها، أو اختر إحدى فرق عائلتك لمرافقتها. أجرتهم أعلى بالنصف من أجرة الحامية.";
             // Escape menu is shortened to قائمة Esc here, in the next entry and in the later
             // tutorial entries, so the tutorial texts name the menu one way throughout.
             T["Close the tutorial. Start it again from the Escape menu."] = "إغلاق البرنامج التعليمي. يمكنك إعادة تشغيله من قائمة Esc.";
@@ -517,7 +517,7 @@ namespace CN_AllInOne
             // twice their strength. With 300 against 140 and no food left after a day, they
             // surrender; with 300 against 160 they do not. An empty holding gives up as soon as
             // camp is made.
-            T[") / food in the market. Wages and food keep going during the siege. They'll surrender once the camp has stood a day, their food is gone and you're at least twice their strength. An empty holding gives up as soon as camp is made."] = "）/ الطعام في السوق. تستمر الأجور واستهلاك الطعام كالمعتاد أثناء الحصار. ما إن يصمد المعسكر يومًا كاملًا، وينفد طعام خصمك، ويبلغ عدد قواتك ضعف قواته على الأقل، حتى يستسلموا. تتخلى المواقع الخالية عن نفسها فور نصب المعسكر.";
+            T[") / food in the market. Wages and food keep going during the siege. They'll surrender once the camp has stood a day, their food is gone and you're at least twice their strength. An empty holding gives up as soon as camp is made."] = ")/ الطعام في السوق. تستمر الأجور واستهلاك الطعام كالمعتاد أثناء الحصار. ما إن يصمد المعسكر يومًا كاملًا، وينفد طعام خصمك، ويبلغ عدد قواتك ضعف قواته على الأقل، حتى يستسلموا. تتخلى المواقع الخالية عن نفسها فور نصب المعسكر.";
             // Takes the smallest of 300, a quarter of the market's money and what the treasury can
             // hold. With 800 in the market a quarter is 200, so 200 is taken. Security −20 stops
             // at zero, so security 12 ends at 0.
