@@ -228,11 +228,11 @@ namespace CN_AllInOne
             D["Weapon design"] = "مخطط السلاح";
             D["Weapon name"] = "اسم السلاح";
             D["Name it, or leave it blank for one made up for you."] = "سمّه، أو اتركه فارغًا ليختار النظام اسمًا له.";
-            D[": preview before quality is rolled."] = "：معاينة قبل تحديد الجودة.";
-            D[": at common quality / what the customer wants. Quality can change it."] = "：الجودة العادية／الجودة التي طلبها الزبون. قد تتغير الجودة.";
+            D[": preview before quality is rolled."] = ": معاينة قبل تحديد الجودة.";
+            D[": at common quality / what the customer wants. Quality can change it."] = ": الجودة العادية/الجودة التي طلبها الزبون. قد تتغير الجودة.";
             // A plain tooltip sentence. The key holds no figures: difficulty and skill values are
             // shown apart from this text.
-            D["Difficulty / your smith's skill. More skill than difficulty means easier work at the anvil (wider windows, slower marks) and a higher best."] = "الصعوبة／مهارتك في الحدادة. تجاوز المهارة للصعوبة يجعل العمل على السندان أسهل (نافذة أوسع ومؤشر أبطأ)، ويرفع أعلى جودة ممكنة.";
+            D["Difficulty / your smith's skill. More skill than difficulty means easier work at the anvil (wider windows, slower marks) and a higher best."] = "الصعوبة/مهارتك في الحدادة. تجاوز المهارة للصعوبة يجعل العمل على السندان أسهل (نافذة أوسع ومؤشر أبطأ)، ويرفع أعلى جودة ممكنة.";
             D["Stamina used to forge one weapon."] = "القدرة على التحمل اللازمة لصياغة سلاح.";
             // 'kg  ·  Best:' starts with the unit, so a weight written before it is outside the
             // key. The value keeps 'kg' in Latin letters and the two-space gaps around the dot.
@@ -272,7 +272,7 @@ namespace CN_AllInOne
             // difficulty.' alone is a third entry.
             D["Order difficulty. You need at least"] = "صعوبة الطلب. تحتاج إلى مهارة حدادة لا تقل عن";
             D["Smithing to fulfil it."] = "لإتمامه.";
-            D["Preview / requested stats · final quality affects payment"] = "الخصائص المطلوبة／المعاينة · تؤثر الجودة النهائية في المكافأة";
+            D["Preview / requested stats · final quality affects payment"] = "الخصائص المطلوبة/المعاينة · تؤثر الجودة النهائية في المكافأة";
             D["Order difficulty."] = "صعوبة الطلب.";
             D["Pay for meeting the request."] = "استوفِ المتطلبات لتحصل على المكافأة.";
             D["Look at what they want and design a weapon for them."] = "اكتشف ما يريدونه وصمّم لهم سلاحًا.";
