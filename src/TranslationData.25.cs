@@ -152,7 +152,7 @@ dict["Review a gift of"] = "عرض الهدية:";
 // are separate entries, so whatever stands between them belongs to neither, and word order can
 // change only within each piece.
 dict["denars. Relation rises by up to"] = "دينار. تتحسن العلاقة بحد أقصى";
-dict[". One gift to this clan per day."] = "。 يمكن لكل عشيرة تقديم هدية مرة واحدة يوميًا.";
+dict[". One gift to this clan per day."] = ". يمكن لكل عشيرة تقديم هدية مرة واحدة يوميًا.";
 dict["Propose grant of"] = "اقتراح منح";
 dict["Propose enacting"] = "اقتراح سنّ";
 dict["Propose repealing"] = "اقتراح إلغاء";
@@ -211,8 +211,8 @@ dict["One fewer (Shift: ten)."] = "أنقص واحدًا (Shift: عشرة).";
 dict["One more (Shift: ten)."] = "أضف واحدًا (Shift: عشرة).";
 // These two keys begin with a colon and a space, so they follow some other text. The leading
 // punctuation is part of each key.
-dict[": no such unit"] = "：لا توجد هذه الوحدة";
-dict[": already saved"] = "：تم الحفظ";
+dict[": no such unit"] = ": لا توجد هذه الوحدة";
+dict[": already saved"] = ": تم الحفظ";
 dict["voiceBundle"] = "voiceBundle";
 dict["voicePitch"] = "voicePitch";
 dict["pieces, voice"] = "قطعة، صوت";
@@ -249,7 +249,7 @@ dict["horses at"] = "موقع الخيل:";
 // This long key opens with a period and ends on the word about, so it is the middle of a longer
 // sentence. The value likewise ends on the Arabic for about, keeping the same break point so the
 // text that follows reads on from it.
-dict[". Horses here rest, recover from injuries twice as fast and train every day. Put a mare and a stallion together to breed: the foal is born after about"] = "。تستريح الخيول هنا، وتتعافى إصاباتها بسرعة مضاعفة، وتتدرب يومياً. ضع فرساً وفحلاً معاً للتزاوج: يُتوقع ولادة المهر بعد نحو";
+dict[". Horses here rest, recover from injuries twice as fast and train every day. Put a mare and a stallion together to breed: the foal is born after about"] = ". تستريح الخيول هنا، وتتعافى إصاباتها بسرعة مضاعفة، وتتدرب يومياً. ضع فرساً وفحلاً معاً للتزاوج: يُتوقع ولادة المهر بعد نحو";
 dict["denars, then"] = "دينار، ثم";
 dict["a day plus"] = "يومياً، بالإضافة إلى";
 dict["per horse. Raiders may drive off horses when the village is raided."] = "عن كل حصان. قد يسوق المغيرون الخيول بعيداً عند نهب القرية.";
@@ -274,16 +274,16 @@ dict["Feeding and care. Hungry horses lose condition and get it back when fed or
 dict["Tired from carrying a rider (up to 30% slower). Rest brings it back."] = "الإرهاق من حمل الركاب (يخفض السرعة بحد أقصى 30%). تستعيد الخيول عافيتها بالراحة.";
 dict["Battles this horse has carried a hero through."] = "شارك هذا الحصان في معارك حُمِل فيها بطل.";
 dict["Its value, before a trader's margin."] = "قيمته، دون هامش ربح التاجر.";
-dict[". In foal to"] = "。حامل، والفحل:";
+dict[". In foal to"] = ". حامل، والفحل:";
 dict["This hero's Riding / the Riding needed for"] = "مهارة الركوب للبطل / المهارة المطلوبة للامتطاء:";
-dict[". Training, bond and Steady Seat lower it."] = "。يقلل التدريب والألفة وميزة «الثبات في السرج» هذا المتطلب.";
+dict[". Training, bond and Steady Seat lower it."] = ". يقلل التدريب والألفة وميزة «الثبات في السرج» هذا المتطلب.";
 dict["but fights and travels on foot."] = "، لكن تحرك سيراً على الأقدام في المعارك وأثناء المسير.";
 dict["in battle and on the march."] = "في المعارك وأثناء المسير.";
 dict["will ride"] = "اترك فحلاً";
 dict["instead of"] = "بدلاً من ذلك";
 dict["Leave a stallion at this stud farm to breed her."] = "اترك فحلاً في مزرعة الخيول هنا لتلقيحها.";
 dict["in foal to"] = "حامل، والفحل:";
-dict[". The foal is born here in about"] = "。يُتوقع ولادة المهر بعد نحو";
+dict[". The foal is born here in about"] = ". يُتوقع ولادة المهر بعد نحو";
 dict["for your herd."] = "ينضم إلى قطيعك.";
 dict["A gelding is calmer (temper −15) but can no longer sire foals."] = "الخيول المخصية أهدأ (الطبع −15)، لكنها لا تستطيع إنجاب المهرات.";
 dict["at your stud farm here."] = "في مزرعة الخيول الخاصة بك هنا.";
@@ -314,7 +314,7 @@ dict["ms a frame."] = "ms/إطار.";
 dict["Interface passes per frame"] = "عدد مرات اجتياز الواجهة في كل إطار";
 dict[", map renders"] = "، عرض الخريطة";
 dict["collections, heap"] = "مجموعة، الكومة";
-dict[". Cap: target frame rate"] = "。الحد الأقصى: معدل الإطارات المستهدف";
+dict[". Cap: target frame rate"] = ". الحد الأقصى: معدل الإطارات المستهدف";
 dict[", screen"] = "، الشاشة";
 dict["simulation"] = "المحاكاة";
 dict["map update"] = "تحديث الخريطة";
