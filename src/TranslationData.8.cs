@@ -46,7 +46,7 @@ namespace CN_AllInOne
             d[@"Combatant {item} chosen twice."] = @"تم اختيار المشارك {item} مرتين.";
             d[@"Your side may deploy {plan.PlayerSideAllowance} slots initially; {num} selected."] = @"يمكنك نشر {plan.PlayerSideAllowance} خانة في البداية؛ وقد اخترت {num}.";
             // The value wraps its text in full-width parentheses, while the key uses ASCII ones.
-            d[@"(Cantons: halved)"] = @"（البلدة ذات الحكم الذاتي: النصف）";
+            d[@"(Cantons: halved)"] = @"(البلدة ذات الحكم الذاتي: النصف)";
             d[@"Serfdom"] = @"القنانة";
             d[@"Offer 100 or 500 denars."] = @"أخرج 100 أو 500 دينار.";
             d[@"Gift to"] = @"تُقدَّم الهدية إلى";
@@ -66,7 +66,7 @@ namespace CN_AllInOne
             // Keys that start or end mid-sentence, like ") is away about", are fragments. They
             // match only text split at exactly these characters, including the leading
             // parenthesis.
-            d[@") is away about"] = @"）موعد خارجًا";
+            d[@") is away about"] = @") موعد خارجًا";
             d[@"set out to see to it"] = @"انطلق لقضاء أمر";
             d[@"saw to it"] = @"أُنجز الأمر";
             d[@"a town"] = @"بلدة";
@@ -92,7 +92,7 @@ namespace CN_AllInOne
             d[@"You need at least 5 fit fighters to raid."] = @"تتطلب الغارة 5 مقاتلين قادرين على الأقل.";
             d[@"Raiding"] = @"في غارة";
             d[@"food,"] = @"طعام،";
-            d[@") is a match for the militia ("] = @"）ما يكفي لمضاهاة الميليشيا（";
+            d[@") is a match for the militia ("] = @") ما يكفي لمضاهاة الميليشيا (";
             d[@"Rebels"] = @"متمردون";
             d[@"Nobody holds"] = @"لا يملكه أحد";
             d[@"Wait for"] = @"انتظار";
@@ -152,7 +152,7 @@ namespace CN_AllInOne
             d[@"Won at the"] = @"الفوز بالبطولة في...";
             d[@"You bet"] = @"راهنت على";
             d[@"to 1. Winning the tournament would pay"] = @"فرص الفوز بالبطولة. الجائزة عند الفوز:";
-            d[@"). It will be fought again."] = @"）。ستُعاد المباراة.";
+            d[@"). It will be fought again."] = @"). ستُعاد المباراة.";
             d[@"Nobody"] = @"لا أحد";
             d[@"and won"] = @"، فاز بـ";
             d[@"Map"] = @"الخريطة";
@@ -186,7 +186,7 @@ namespace CN_AllInOne
             // Arabic phrase.
             d[@"Family"] = @"الخلفية العائلية";
             d[@": about"] = @":موعد";
-            d[@"by you"] = @"（بواسطتك）";
+            d[@"by you"] = @"(بواسطتك)";
             // The number 50 is part of the key's literal text, so the English has to contain
             // exactly that figure for the entry to match.
             d[@"Volunteers only come back once damage is under 50."] = @"لن يعود المتطوعون إلا بعد أن تنخفض الخسائر إلى أقل من 50.";
