@@ -1,4 +1,4 @@
-// The start: does the chainloader's and the game's part for the two plug-ins and prints what the
+// Host program: does the chainloader's and the game's part for the two plug-ins and prints what the
 // texts given on the command line end as. Usage: dotnet run --project example -- "Attack distance"
 using System;
 using System.Linq;

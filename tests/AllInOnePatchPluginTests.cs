@@ -35,7 +35,7 @@ namespace CN_AllInOne.Tests
 
         static T Ui<T>(string name) where T : Component, new() { return new GameObject(name).AddComponent<T>(); }
 
-        [Fact] // J1
+        [Fact]
         public void LoadInstallsEveryPatchGroupAndLogsTheCounts()
         {
             PluginHost.Load();
@@ -48,7 +48,7 @@ namespace CN_AllInOne.Tests
             Assert.Contains(log, l => Regex.IsMatch(l, @"\] \[模板\] 数字模板 [1-9]\d* 条, 正则模板 [1-9]\d* 条$"));
         }
 
-        [Fact] // J2
+        [Fact]
         public void TmpTextAndSetTextEndChineseButNotInAnInputFieldAndATitleShrinksAFrameLater()
         {
             PluginHost.Load();
@@ -73,7 +73,7 @@ namespace CN_AllInOne.Tests
             Assert.Equal("Unit Spawner", field.textComponent.text);
         }
 
-        [Theory] // J3 through UI Text, and J5: each rule of TranslateText
+        [Theory] // each rule of TranslateText, through UI Text
         [InlineData("Block Power", "格挡等级")]                        // exact ("Block power" is 格挡力量)
         [InlineData("remove  ALL", "全部移除")]                        // normalized
         [InlineData("Weapon x3", "武器 x3")]                          // count suffix
@@ -93,7 +93,7 @@ namespace CN_AllInOne.Tests
             Assert.Equal(chinese, text.text);
         }
 
-        [Fact] // J4
+        [Fact]
         public void ImGuiDrawsChineseWithTheCjkFontAndRestoresTheSkinFont()
         {
             PluginHost.Load();
@@ -110,7 +110,7 @@ namespace CN_AllInOne.Tests
             Assert.Same(skinFont, GUI.skin.font);
         }
 
-        [Fact] // J6
+        [Fact]
         public void ItemNamesAreTranslatedAndAFineOneGetsTheQualityPrefix()
         {
             PluginHost.Load();
@@ -118,7 +118,7 @@ namespace CN_AllInOne.Tests
             Assert.Equal("优质阿瑞斯-链剑", Loc.Name(new ItemDefinition("Fine Chain Sword")));
         }
 
-        [Fact] // J7
+        [Fact]
         public void TextsSetBeforeLoadAreTranslatedByTheRescanAfterTwentySeconds()
         {
             PluginHost.Load();
