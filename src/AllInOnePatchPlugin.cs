@@ -786,19 +786,20 @@ namespace CN_AllInOne
                 if (RegexTemplates.Count == 0) return null;
                 // 构建无空白的紧凑串 + 每一紧凑字符对应的 text 原始下标
                 var sb = new StringBuilder(text.Length);
-                // m2[k] is the position in text of the k-th non-space character, e.g. for "Deal 12
-                // damage" the compact string is "Deal12damage" and m2[4] is 5.
-                var m2 = new List<int>(text.Length);
+                // compactToText[k] is the position in text of the k-th non-space character, e.g.
+                // for "Deal 12 damage" the compact string is "Deal12damage" and compactToText[4]
+                // is 5.
+                var compactToText = new List<int>(text.Length);
                 for (int i = 0; i < text.Length; i++)
                 {
-                    if (!char.IsWhiteSpace(text[i])) { sb.Append(text[i]); m2.Add(i); }
+                    if (!char.IsWhiteSpace(text[i])) { sb.Append(text[i]); compactToText.Add(i); }
                 }
-                string stack = sb.ToString();
+                string compact = sb.ToString();
 
                 // Templates are tried in the sorted order, and the first match is used.
                 for (int ti = 0; ti < RegexTemplates.Count; ti++)
                 {
-                    var match = RegexTemplates[ti].Key.Match(stack);
+                    var match = RegexTemplates[ti].Key.Match(compact);
                     if (!match.Success) continue;
                     string cn = RegexTemplates[ti].Value;
                     int varCount = RegexTemplateVarCount[ti];
@@ -820,8 +821,8 @@ namespace CN_AllInOne
                                 // The first and last compact characters are mapped back to the
                                 // original text, so the value is cut from it with any inner
                                 // spacing kept.
-                                int a = m2[g.Index];
-                                int b = m2[g.Index + g.Length - 1];
+                                int a = compactToText[g.Index];
+                                int b = compactToText[g.Index + g.Length - 1];
                                 en = text.Substring(a, b - a + 1);
                             }
                         }
@@ -983,16 +984,16 @@ namespace CN_AllInOne
                 if (!m.Success) return null;
                 // Group 1 is the name and group 2 the count; the count is appended back as " x"
                 // plus the number.
-                string cnPrefix = m.Groups[1].Value.Trim();
+                string name = m.Groups[1].Value.Trim();
                 string num = m.Groups[2].Value;
                 // A name shorter than two characters is not looked up.
-                if (cnPrefix.Length < 2) return null;
+                if (name.Length < 2) return null;
 
-                string core;
-                if (Translations.TryGetValue(cnPrefix, out core))
-                    return core + " x" + num;
-                if (NormDict.TryGetValue(Norm(cnPrefix), out core))
-                    return core + " x" + num;
+                string cnName;
+                if (Translations.TryGetValue(name, out cnName))
+                    return cnName + " x" + num;
+                if (NormDict.TryGetValue(Norm(name), out cnName))
+                    return cnName + " x" + num;
                 return null;
             }
             catch { return null; }

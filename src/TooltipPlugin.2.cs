@@ -22,7 +22,7 @@ namespace CN_AllInOne
 
         private GameObject panel;
         private TextMeshProUGUI panelText;
-        private static bool wasEnabled = false;
+        private static bool wasKeyHeld = false;
 
         /// <summary>
         /// Order matters here: NormToKey gets the internal keys first and the display texts second,
@@ -113,14 +113,14 @@ namespace CN_AllInOne
                 if (panel == null || panelText == null) return;
 
                 // The panel is cleared only on the frame the key is released, not on every idle
-                // frame. wasEnabled is static, so it is shared by every instance of the plugin.
+                // frame. wasKeyHeld is static, so it is shared by every instance of the plugin.
                 if (!Input.GetKey(KeyCode.T))
                 {
-                    if (wasEnabled) { panel.SetActive(false); panelText.text = ""; }
-                    wasEnabled = false;
+                    if (wasKeyHeld) { panel.SetActive(false); panelText.text = ""; }
+                    wasKeyHeld = false;
                     return;
                 }
-                wasEnabled = true;
+                wasKeyHeld = true;
 
                 string key = FindKeyUnderPointer();
                 // Hides the panel whenever the pointer is not over a known entry, so a stale

@@ -51,7 +51,7 @@ namespace CN_AllInOne
         private TMP_Text panelText;
 
         // 上一帧是否按着 T 键, 用于检测按键松开
-        private static bool wasEnabled = false;
+        private static bool wasKeyHeld = false;
 
         /// <summary>
         /// Runs once when the plugin loads. BuildTooltips and BuildReverse use Dictionary.Add,
@@ -172,18 +172,18 @@ namespace CN_AllInOne
                 // cursor continuously while T is held, not only on the first press.
                 if (!Input.GetKey(KeyCode.T))
                 {
-                    // wasEnabled holds the previous frame's key state, so hiding and clearing
+                    // wasKeyHeld holds the previous frame's key state, so hiding and clearing
                     // happen once on release rather than on every idle frame. It is static and so
                     // is shared by every instance of the plugin.
-                    if (wasEnabled)
+                    if (wasKeyHeld)
                     {
                         panel.SetActive(false);
                         panelText.text = "";
                     }
-                    wasEnabled = false;
+                    wasKeyHeld = false;
                     return;
                 }
-                wasEnabled = true;
+                wasKeyHeld = true;
 
                 string key = FindKeyUnderPointer();
                 // A null key means nothing under the pointer resolved. Hiding here, instead of
