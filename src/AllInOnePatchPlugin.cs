@@ -404,14 +404,14 @@ namespace CN_AllInOne
         {
             try
             {
-                // The getter and setter closures let TranslateAndSet work the same way for both
-                // kinds of component.
-                Func<string> get = () => __instance.text;
-                Action<string> set = (v) => { __instance.text = v; };
                 // The input field's own text component is skipped so that typed input is never
                 // replaced.
                 if (IsInsideInputField(__instance)) return;
-                TranslateAndSet(get, set);
+                // The getter and setter closures let TranslateAndSet work the same way for both
+                // kinds of component.
+                TranslateAndSet(
+                    () => __instance.text,
+                    (v) => { __instance.text = v; });
 
                 // 标题兜底：不在 setter 里再次写标题，交给下一帧后处理修正字号。
                 if (__instance != null && __instance.name == "Title" && ContainsCjk(__instance.text) && Instance != null)
@@ -469,10 +469,10 @@ namespace CN_AllInOne
         {
             try
             {
-                Func<string> get = () => __instance.text;
-                Action<string> set = (v) => { __instance.text = v; };
                 if (IsInsideInputField(__instance)) return;
-                TranslateAndSet(get, set);
+                TranslateAndSet(
+                    () => __instance.text,
+                    (v) => { __instance.text = v; });
             }
             catch (Exception) { }
         }

@@ -175,8 +175,7 @@ namespace CN_AllInOne
             es.RaycastAll(data, results);
             for (int i = 0; i < results.Count; i++)
             {
-                var rr = results[i];
-                var go = rr.gameObject;
+                var go = results[i].gameObject;
                 if (go == null) continue;
                 // Skips the tooltip panel's own text, otherwise the panel could resolve its own
                 // description once it sits under the pointer.

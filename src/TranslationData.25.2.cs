@@ -11,11 +11,6 @@ namespace CN_AllInOne
         /// </summary>
         internal static void AddPart30()
         {
-            // The shared field is read once into a local, so every write below goes into that one
-            // shared dictionary object. The field must already hold a dictionary when this runs;
-            // otherwise the first assignment throws NullReferenceException.
-            Dictionary<string, string> TmpDict = TranslationData.TmpDict;
-
             // Entries use indexer assignment, not Add. A key that is already present is
             // overwritten instead of throwing ArgumentException. So the last write wins, whether
             // it comes from this method, a repeat run or another part.
