@@ -537,8 +537,8 @@ namespace CN_AllInOne
             core = core.TrimEnd('†', '*', '•', '·', '-', '—', '–', ' ');
             if (core.Length == 0) return true;
             if (NumberRe.Replace(core, "0").IndexOfAny(new char[] { '.', '!', '?', ':', ';', '。', '！', '？' }) >= 0) return false;
-            int spaces = core.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length;
-            return spaces <= 4;
+            int wordCount = core.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length;
+            return wordCount <= 4;
         }
 
         // 数字归一化模板：把文本中的数字段替换为 {0}/{1}/...，再用归一化键匹配。
@@ -878,10 +878,10 @@ namespace CN_AllInOne
             {
                 // "Fine " is exactly 5 characters. If the rest of the name is not found, the
                 // original English is kept.
-                string suffix = __result.Substring(5);
-                if (Translations != null && Translations.TryGetValue(suffix, out cn))
+                string rest = __result.Substring(5);
+                if (Translations != null && Translations.TryGetValue(rest, out cn))
                     __result = "优质" + CleanPlaceholders(cn);
-                else if (NormDict != null && NormDict.TryGetValue(Norm(suffix), out cn))
+                else if (NormDict != null && NormDict.TryGetValue(Norm(rest), out cn))
                     __result = "优质" + CleanPlaceholders(cn);
             }
         }
