@@ -126,7 +126,7 @@ namespace CN_AllInOne
             dict["has run out of food; its people go hungry."] = "نفد الطعام؛ الناس جائعون.";
             dict["has run out of food."] = "نفد الطعام.";
             dict["Clan allegiance is unavailable."] = "ولاء العائلة غير متاح.";
-            dict["Only a ruler can offer vassalage."] = "لا يمكن منح صفة التابع إلا للحاكم.";
+            dict["Only a ruler can offer vassalage."] = "لا يمكن لغير الحاكم أن يعرض صفة التابع.";
             dict["Pick a noble clan whose leader is fit and free."] = "اختر عائلة نبيلة ذات زعيم سليم ومعافى وغير محتجز.";
             dict["A ruling clan can't be recruited."] = "لا يمكن تجنيد العائلة الحاكمة.";
             dict["Already one of yours."] = "إنهم من أتباعك بالفعل.";
