@@ -778,9 +778,9 @@ namespace CN_AllInOne
             // key uses {1} for the 100 that appears three times.
             TmpDict["Renown: {0} renown, clan tier {1}; tier {2} at {3}."] = "السمعة: {0} من السمعة، مستوى العائلة {1}؛ يلزم بلوغ {3} للترقية إلى المستوى {2}.";
             TmpDict["Won in battles, tournaments, hideouts and quests. It raises your party size (+{0} per {1}) and companion places (+{2} per {1}), lets you swear to a ruler ({1}) or found a kingdom ({3}), and sets your clan tier."] = "اكسبها من المعارك والبطولات ومعاقل قطاع الطرق والمهام. تزيد حجم فرقتك (+{0} لكل {1}) وعدد رفاقك (+{2} لكل {1})، وتتيح لك أداء قسم الولاء للحاكم ({1}) أو تأسيس مملكة ({3})، كما تحدد مستوى عائلتك.";
-            // {1} fills both the damage maximum and the production percentage, which matches the
-            // 100 and 100 of the filled village damage text. {2} and {3} are the 50 and 20.
-            TmpDict["Village damage: {0}/{1}. Production and tax: {1} %. No recruiting at {2} damage or more. It repairs {3} damage each dawn when nobody's raiding it."] = "أضرار القرية: {0}/{1}. الإنتاج والضرائب: {1}٪. لا يمكن التجنيد عند بلوغ الأضرار {2} أو أكثر. تُصلح {3} نقاط من الأضرار عند كل فجر ما دامت القرية غير منهوبة.";
+            // {1} is the damage maximum and {2} the production percentage, the 100 and 100 of the
+            // filled village damage text. {3} and {4} are the 50 and 20.
+            TmpDict["Village damage: {0}/{1}. Production and tax: {2} %. No recruiting at {3} damage or more. It repairs {4} damage each dawn when nobody's raiding it."] = "أضرار القرية: {0}/{1}. الإنتاج والضرائب: {2}٪. لا يمكن التجنيد عند بلوغ الأضرار {3} أو أكثر. تُصلح {4} نقاط من الأضرار عند كل فجر ما دامت القرية غير منهوبة.";
         }
     }
 }

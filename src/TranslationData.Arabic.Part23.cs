@@ -26,10 +26,10 @@ namespace CN_AllInOne
             var d = TmpDict;
 
             // Numbered slots such as {0} are .NET composite-format placeholders. The Arabic value
-            // repeats the key's slots in the same order ({0}/{1}, then {1}, {2}, {3}), so
+            // repeats the key's slots in the same order ({0}/{1}, then {2}, {3}, {4}), so
             // formatting the value with the arguments that fill the English text puts each number
             // in the matching place. The percent sign becomes the Arabic percent sign ٪.
-            d["What the village makes and pays in tax now. Village damage: {0}/{1}. Production and tax: {1} %. No recruiting at {2} damage or more. It repairs {3} damage each dawn when nobody's raiding it."] = "الإنتاج الحالي للقرية والضرائب التي تدفعها. أضرار القرية: {0}/{1}. الإنتاج والضرائب: {1}٪. لا يمكن التجنيد عند بلوغ الأضرار {2} أو أكثر. تُصلح {3} نقاط من الأضرار عند كل فجر ما دامت القرية غير منهوبة.";
+            d["What the village makes and pays in tax now. Village damage: {0}/{1}. Production and tax: {2} %. No recruiting at {3} damage or more. It repairs {4} damage each dawn when nobody's raiding it."] = "الإنتاج الحالي للقرية والضرائب التي تدفعها. أضرار القرية: {0}/{1}. الإنتاج والضرائب: {2}٪. لا يمكن التجنيد عند بلوغ الأضرار {3} أو أكثر. تُصلح {4} نقاط من الأضرار عند كل فجر ما دامت القرية غير منهوبة.";
             // Three slots in both key and value; with arguments 2, 3 and 5 the English reads "2
             // focus points available; 3 of 5 spent." and the Arabic value shows the same three
             // numbers in the same slots.

@@ -541,7 +541,7 @@ namespace CN_AllInOne
             TmpDict["{0} provisions (food carried apart from goods: what you set out with or took in raids) + {1} food goods in cargo ({1} Grain). Provisions are eaten first, then the cheapest food goods."] = "{0} 口粮（货物之外携带的食物：出发时带上或劫掠所得）+ 货物中 {1} 份食物商品（{1} 谷物）。先消耗口粮，再消耗最便宜的食物商品。";
             TmpDict["Renown: {0} renown, clan tier {1}; tier {2} at {3}."] = "声望：{0} 声望，家族等级 {1}；达到 {3} 可升为等级 {2}。";
             TmpDict["Won in battles, tournaments, hideouts and quests. It raises your party size (+{0} per {1}) and companion places (+{2} per {1}), lets you swear to a ruler ({1}) or found a kingdom ({3}), and sets your clan tier."] = "通过战斗、竞技大会、匪巢和任务获得。它提升你的队伍规模（每 {1} 点 +{0}）和同伴名额（每 {1} 点 +{2}），让你向统治者宣誓（{1}）或建立王国（{3}），并决定你的家族等级。";
-            TmpDict["Village damage: {0}/{1}. Production and tax: {1} %. No recruiting at {2} damage or more. It repairs {3} damage each dawn when nobody's raiding it."] = "村庄损坏：{0}/{1}。产出与税收：{1} %。损坏达到 {2} 或更高时无法招募。无人劫掠时，每个黎明修复 {3} 点损坏。";
+            TmpDict["Village damage: {0}/{1}. Production and tax: {2} %. No recruiting at {3} damage or more. It repairs {4} damage each dawn when nobody's raiding it."] = "村庄损坏：{0}/{1}。产出与税收：{2} %。损坏达到 {3} 或更高时无法招募。无人劫掠时，每个黎明修复 {4} 点损坏。";
         }
     }
 }

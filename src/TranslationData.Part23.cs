@@ -19,7 +19,7 @@ namespace CN_AllInOne
             var d = TmpDict;
             // The value keeps each slot under the same number as the key, and keeps the space
             // before "%", so the same arguments fill both.
-            d["What the village makes and pays in tax now. Village damage: {0}/{1}. Production and tax: {1} %. No recruiting at {2} damage or more. It repairs {3} damage each dawn when nobody's raiding it."] = "村庄当前的产出与缴税。村庄损坏：{0}/{1}。产出与税收：{1} %。损坏达到 {2} 或更高时无法招募。无人劫掠时，每个黎明修复 {3} 点损坏。";
+            d["What the village makes and pays in tax now. Village damage: {0}/{1}. Production and tax: {2} %. No recruiting at {3} damage or more. It repairs {4} damage each dawn when nobody's raiding it."] = "村庄当前的产出与缴税。村庄损坏：{0}/{1}。产出与税收：{2} %。损坏达到 {3} 或更高时无法招募。无人劫掠时，每个黎明修复 {4} 点损坏。";
             // The value names {2} before {1} because Chinese states the total first. Slots are
             // matched by number, not by position. So "3 focus points available; 5 of 8 spent"
             // becomes "可用专注点 3 点；已花费 8 点中的 5 点。".
